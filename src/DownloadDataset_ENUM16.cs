@@ -1,0 +1,103 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using System;
+    using System.Collections.Generic;
+    using global::CoDIA.Extension.EDDDataTypes.Extension;
+    using global::CoDIA.Extension.EDDDataTypes.Extension.EDDStandardDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.Extension.EDDStandardDataTypes.Enumerations;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.List.SubIndexList;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.VariabilityVariables;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Extension.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplication;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.Frame.ApplicationProtocolConnector.Requests.Parameters;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.Frame.ApplicationProtocolConnector.Responses;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.ProcessDataProvider;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.ProcessDataProvider.EventArgs;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.Variables;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.ServicesOfDevice;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.ServicesOfDevice.ServerResponses;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.VisualizationModel.DisplayDataElements;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.VisualizationModule;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals.CaseExpressions;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals.Expressions;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals.ValidityExpressions;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DynamicsInteractions;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.TypeMapping;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.UserVariables;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Interfaces.Factories;
+    using global::CoDIA.Extension.Interfaces.Factories.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Factories.EDDDataObjects;
+    using global::CoDIA.Extension.Interfaces.Keys;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Enumerations;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Services.Interfaces;
+    using global::CoDIA.Services;
+
+    /// <summary>
+    /// Provides the single dataset option, Restore, at index 0 with raw value 0u. That item has a
+    /// label and no help text.
+    /// </summary>
+    public class DownloadDataset_ENUM16 : IEDDEnumerationListProvider
+    {
+        #region IEDDEnumerationListProvider Members
+
+        /// <summary>
+        /// Returns a list with exactly one item, so the only choice offered is Restore.
+        /// </summary>
+        public EnumItemsList GetList()
+        {
+            // The label key is Dataset_AllParameters while the default text is "Restore". The text
+            // shown comes from whichever entry that key resolves to in DeviceModelResources.
+            IEnumListItem[] items = new IEnumListItem[]
+            {
+                new EnumListItem(
+                    (int)DownloadDataset_ENUM16.DownloadDataset_ENUM16_List.DownloadDataset_Restore, 
+                    0u, 
+                    new LocalizedString("DeviceModelResources", @"Dataset_AllParameters", @"cefbfd97-9a94-7369-894d-513e375e6d67", @"Restore", @"no description available")
+                )
+            };
+
+            EnumItemsList temp = new EnumItemsList(items);
+            return temp;
+        }
+
+        #endregion
+
+        #region EnumLists for the corresponding enum item list
+
+        /// <summary>
+        /// This bit enum gives Restore the value 1, where the list enum below gives it 0. GetList
+        /// uses only the list enum, so the two must not be swapped.
+        /// </summary>
+        public enum BitDownloadDataset_ENUM16_List : int
+        {
+            /// <summary>
+            /// Restore
+
+            /// </summary>
+            BitDownloadDataset_Restore = 1
+        }
+
+        /// <summary>
+        /// Cast to int for the item index. The value 0 matches the raw value 0u used in GetList.
+        /// </summary>
+        public enum DownloadDataset_ENUM16_List : int
+        {
+            /// <summary>
+            /// Restore
+
+            /// </summary>
+            DownloadDataset_Restore = 0
+        }
+
+        #endregion
+    }
+}

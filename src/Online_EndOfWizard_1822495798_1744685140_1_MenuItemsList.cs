@@ -1,0 +1,25 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+   using System.Drawing;
+   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+   using CoDIA.Extension.EDDDataTypes.ListItem;
+   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using CoDIA.Infrastructure.Localization;
+   
+	// Class that contains the MenuItemsList objects for all Online_EndOfWizard_1822495798_1744685140_1 items
+	internal class Online_EndOfWizard_1822495798_1744685140_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// This returns a single unlinked text entry, with no parameter path, as the closing page
+		/// of the wizard.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+						// The Font call here, unlike the help-text headings, has false as its
+						// third argument and uses the colour given by FromArgb instead of black.
+						return new MenuListItem[]
+						{new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceReadyForUse", "f72dfb2e-3316-461d-c4a6-9d919582c4ae", "The device is ready for use.", "Textparameter"), new Font(true, false, false, 100, Color.FromArgb(0, 89, 122), Color.Empty))
+						};;
+		}
+	}
+}

@@ -1,0 +1,59 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.EDDInstance;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Misc;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Parser;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.ResponseData;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Misc;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using DataItemSizes = CoDIA.Extension.Frameworks.EDDDataObjects.Misc.DataItemSizes;
+using Size = CoDIA.Extension.Frameworks.EDDDataObjects.Misc.Size;
+using ValidationItem = CoDIA.Extension.Frameworks.EDDDataObjects.Misc.ValidationItem;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Infrastructure.Framework;
+using CoDIA.Infrastructure.Trace;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Session;
+using CoDIA.Infrastructure.ExceptionHandling;
+using CoDIA.Infrastructure.ServiceLocator;
+using CoDIA.Infrastructure.Utilities;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    public class SU_Temperature_1_GlobalDep : AttributeDependency
+    {
+#region CompleteAttributeDependency.cs
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject SurveyNotification = _arguments[0] as EDDBitEnumerated16DataObject;
+
+			Log.Debug(this, "Parameter: SU_Temperature_1 start WriteProtection Dependency");
+
+			// The argument is checked before its Value is read. The cast above gives null if the
+			// first argument is not a bit-enumerated 16 object.
+			calcInfo.CheckArgument(SurveyNotification);
+
+			// Bit 9 (mask 512) of the survey notification decides writability. Any value with that
+			// bit set, such as 512 or 515, blocks writing. A value such as 511 leaves the bit
+			// clear and allows it.
+			if( ( SurveyNotification.Value & 512 ) != 512 )
+			{
+				dataObject.IsDeviceWritable = true;
+			}else
+			{
+				dataObject.IsDeviceWritable = false;
+			}
+
+			// The handling attribute is checked only after IsDeviceWritable is set, so it reflects
+			// the new state.
+			calcInfo.CheckAttribute(dataObject, "Handling");
+		}
+#endregion
+	}
+}

@@ -1,0 +1,20 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.Standard.Atomic;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.Standard.Compound;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Adds nothing to FarValueDependency, so the offline volume-flow unit rule behaves exactly as
+    /// the base class does; put overrides here only if that behaviour must change.
+    /// </summary>
+    public class SU_VolumeFlow_1_OfflineUnitDep : FarValueDependency
+    {
+    }
+}
