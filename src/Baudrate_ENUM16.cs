@@ -2,44 +2,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
     using System.Collections.Generic;
-    using global::CoDIA.Extension.EDDDataTypes.Extension;
-    using global::CoDIA.Extension.EDDDataTypes.Extension.EDDStandardDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Extension.EDDStandardDataTypes.Enumerations;
     using global::CoDIA.Extension.EDDDataTypes.List;
-    using global::CoDIA.Extension.EDDDataTypes.List.SubIndexList;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.EDDDataTypes.VariabilityVariables;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Extension.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplication;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.Frame.ApplicationProtocolConnector.Requests.Parameters;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.Frame.ApplicationProtocolConnector.Responses;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.ProcessDataProvider;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.ProcessDataProvider.EventArgs;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules.Variables;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.ServicesOfDevice;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.ServicesOfDevice.ServerResponses;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.VisualizationModel.DisplayDataElements;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.VisualizationModule;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals.CaseExpressions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals.Expressions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dynamics.Conditionals.ValidityExpressions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DynamicsInteractions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.TypeMapping;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.UserVariables;
-    using global::CoDIA.Extension.Interfaces;
-    using global::CoDIA.Extension.Interfaces.Factories;
-    using global::CoDIA.Extension.Interfaces.Factories.DataObjects;
-    using global::CoDIA.Extension.Interfaces.Factories.EDDDataObjects;
-    using global::CoDIA.Extension.Interfaces.Keys;
     using global::CoDIA.Infrastructure;
-    using global::CoDIA.Infrastructure.Enumerations;
     using global::CoDIA.Infrastructure.Localization;
-    using global::CoDIA.Services.Interfaces;
-    using global::CoDIA.Services;
 
     /// <summary>
     /// Provides the serial baud rates. Index n is paired with raw value 975 + n, so 1200 baud is

@@ -1,4 +1,3 @@
-using CoDIA.Services.Shared.Frameworks;
 
 #pragma warning disable 1591
 

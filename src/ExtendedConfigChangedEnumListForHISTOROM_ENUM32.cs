@@ -1,31 +1,11 @@
 using System;
 
 using CoDIA.BasicDataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Diagnostics;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Services;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.BaseModules.Annotations;
-using CoDIA.Extension.Frameworks.BaseModules.Channels;
-using CoDIA.Extension.Frameworks.BaseModules.Conditions;
-using CoDIA.Extension.Frameworks.BaseModules.Constraints;
-using CoDIA.Extension.Frameworks.BaseModules.LabelProviders;
-using CoDIA.Extension.Frameworks.BaseModules.Menus;
-using CoDIA.Extension.Frameworks.BaseModules.Pages;
-using CoDIA.Extension.Frameworks.BaseModules.Panels;
-using CoDIA.Extension.Frameworks.BaseModules.Parameters;
-using CoDIA.Extension.Frameworks.BaseModules.ParameterValueProviders;
-using CoDIA.Extension.Frameworks.BaseModules.SelectorValueProviders;
-using CoDIA.Extension.Frameworks.BaseModules.UIObjectGuiBridges;
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.ModelSubjects;
-using CoDIA.Extension.Frameworks.FileBased;
-using CoDIA.Extension.Frameworks.FileBased.ModelObjectFactories;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -2,34 +2,13 @@ using System;
 
 
 using CoDIA.Extension.EDDDataTypes;  
-using CoDIA.Extension.EDDDataTypes.BaseTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.BasicDataTypes.Date;
-using CoDIA.Extension.EDDDataTypes.Units;
 
 using CoDIA.Infrastructure.Localization;
 
-using CoDIA.Extension.Frameworks.DataObjects.Core;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectTypes.EDDDataObjectTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.SubAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PropertySubAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDataObjectSubAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.BaseParameterSubAttributes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubchapterEventChartGenerator;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubchapterEventChartGenerator.EventChartItems;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubchapterEventChartGenerator.EventChartItems.GraphicalItems;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubchapterEventChartGenerator.EventChartItems.GraphicalItems.GraphicalItemsCategories;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubchapterEventChartGenerator.EventChartItems.GraphicalItems.ShapeTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubchapterEventChartGenerator.EventChartItems.GraphicalItems.TextTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubchapterEventChartGenerator.EventChartItems.EventChartItemTexts;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubCategoryTreeChartGenerator;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDGenerators.SubCategoryTreeChartGenerator.SubCategoryListItems;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDObjectGeneration;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.InformationProviding;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// <summary>

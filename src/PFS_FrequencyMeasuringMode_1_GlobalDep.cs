@@ -2,12 +2,9 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDRulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

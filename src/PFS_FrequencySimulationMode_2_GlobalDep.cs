@@ -2,13 +2,11 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjectsData;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,19 +1,14 @@
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.ResolverRules;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Interfaces;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure;
 using System.Drawing;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using EDDDataTypes = CoDIA.Extension.EDDDataTypes;
-using DataObjectsProvider = CoDIA.Extension.Frameworks.DataObjects.API.ResolverRules.IDataObjectsProvider;
-using EDDRHProvider = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDRuleHandlerProvider;
 [assembly: AssemblyTitle("DeviceModel")]
 [assembly: AssemblyDescription("EDD: DeviceModel")]
 [assembly: AssemblyProduct(@"DeviceModel")]

@@ -1,12 +1,7 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.DeviceCommunicationModule.EDDParameters;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.DeviceCommunicationModule.DataTypes;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.HCIModule;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,18 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using global::CoDIA.Infrastructure.Logging;
-	using global::CoDIA.Infrastructure.ValueObjects;
-	using global::CoDIA.Extension.Interfaces.DeviceApplicationModules.BaseModules;
-	using global::CoDIA.Extension.BaseImplementations.Utilities;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Conditions;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Interfaces.EDDEngine.EDD.Properties;
-	using global::CoDIA.Extension.Interfaces.EDDEngine.EDDDataTypes;
-	using global::CoDIA.Extension.Interfaces.EDDEngine.EDD.References;
 
 	/// <summary>
 	/// Dependency for SU_VolumeFlow_1

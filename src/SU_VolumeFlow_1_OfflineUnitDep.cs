@@ -1,12 +1,7 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Services.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Standard.Atomic;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Standard.Compound;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,11 +1,7 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Standard.Atomic;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Interfaces.CalculatedValues;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyInvoker;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,21 +1,8 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Modules.DeviceElements;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Modules.Menus;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Modules.Methods;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Validators;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Validators;
-using CoDIA.Extension.Interfaces.Common;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Modules.Menus;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Validators;
-using CoDIA.Extension.Interfaces.Services;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Services.QueryInterfaces;
-using CoDIA.Services;
 using System.Linq;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,6 +1,5 @@
 using System;
 
-using CoDIA.Services.Shared.Frameworks;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

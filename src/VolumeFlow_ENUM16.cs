@@ -3,15 +3,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.Collections.Generic;
     using global::CoDIA.Infrastructure.Localization;
 
-    using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
-    using global::CoDIA.Extension.Interfaces;
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
        
     

@@ -1,64 +1,13 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules;
-using ZenbeFen.Components.ControlElements;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Configuration;
-using CoDIA.Infrastructure.DeviceApplicationModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Services.FactoryElements;
-using CoDIA.Services.Model;
-using CoDIA.Services.FactoryNew;
-using CoDIA.Services.ProcessControlElements;
-using CoDIA.Services.EOM.Device;
-using CoDIA.Extension.DeviceApplicationModules.EOM.BaseModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Services.DataProvider.DeviceApplicationModule;
-using CoDIA.Extension.Services.DataProvider.Image;
-using CoDIA.Extension.Services.DataProvider.Image.Capsules;
-using CoDIA.Extension.Services.Frameworks;
-using CoDIA.Extension.Services.Frameworks.EDDServices.Control;
-using CoDIA.Extension.Interfaces.Controls;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Infrastructure.Data;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 
 
 
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Images;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DeviceConfiguration;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Capabilities;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Manufacturer;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Instantiation;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Configuration;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Data;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Data.Interface;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Data.Proxy;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Data.State;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Preconditions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Procedures;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Service;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Service.Interface;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Service.Proxy;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Service.State;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Facets;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Facets.Localization;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Helper;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Serialization.ObjectBluePrints;
-using CoDIA.Extension.Interfaces.DeviceApplicationModules;
-using CoDIA.Extension.Interfaces.Visualization.Presentables;
-using CoDIA.Extension.Services.DataProvider;
-using CoDIA.Extension.Services.DataProvider.BasicDataProvider;
-using CoDIA.Extension.Services.DataProvider.BasicDataProvider.Interfaces;
-using CoDIA.Extension.Services.DataProvider.Memory.Samplings.Variables.Old;
-using CoDIA.Extension.Services.VisualizationServices;
-using CoDIA.Extension.Services.VisualizationServices.Presentables;
-using CoDIA.Extension.Services.VisualizationServices.Presentables.CoDIA.DeviceModel;
-using CoDIA.Extension.Services.VisualizationServices.Presentables.DeviceApplicationModules;
-using CoDIA.Extension.Services.VisualizationServices.Presentables.DeviceApplicationModules.OpenTypeMembers.Interfaces.DeviceModel;
 using CoDIA.Infrastructure.Localization;
 using VO = ZenbeFen.Components.CoDIA.DeviceModel;
 
