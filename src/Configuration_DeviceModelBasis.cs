@@ -21,11 +21,11 @@ class Configuration_DeviceModelBasis
 	/// </summary>
 	public const string SupportedLanguages = "sv-SE;en-US;ja-JP;de-DE;tr-TR;pt-BR;pt-PT;ru-RU;nl-NL;es-ES;pl-PL;zh-CHS;cs-CZ;fr-FR;it-IT;ko-KR";
 	/// <summary>
-	/// ManufacturerID and DeviceId are printed in decimal by the AsString classes, so 0x646C
+	/// ManufacturerID and DeviceId are printed in decimal by the AsString classes, so 0x6474
 	/// appears as 25716, the second entry of CompatibleDeviceIds.
 	/// </summary>
 	public const UInt32 ManufacturerID = 0x0011;
-    public const UInt32 DeviceId = 0x646C;
+    public const UInt32 DeviceId = 0x6474;
     public const string DeviceIdString = "Dosimass";
     /// <summary>
     /// Main and Major make up the version number in ScanningInfo: 4*10000 + 0*100 gives 40000,

@@ -17,6 +17,8 @@ using EDDDataTypes = CoDIA.Extension.EDDDataTypes;
 [assembly: AssemblyVersion("1.145.0.120")]
 [assembly: AssemblyFileVersion("1.0.0.1")]
 [assembly: InternalsVisibleTo("EDDTestProject, PublicKey=0024000004800000940000000602000000240000525341310004000001000100cb21f6e6b4ee78e74e693b215c45b695c5056574abe5f26b6d6739ad283626f5a2ec57d62cb3b959de293d40f103ea51b7e3e982a22fa9432df3e09cf093918dfc135ca34ba0a6f4800086cf88ce0f353f9bbae939454c70a02e29fb08baef4ce8f43d30ef544a8805ef73475b404ec2daf8358f77c71b28e9c25ecffc78f8ea19f6ebb82e5ada1520e654562cad203e19b052bb335653161926f764a83b91e2b8f32dfd87e767923f173c2066b483afd1eb7a2d9d71d51a58f87b4df638b2b0e90f34559b7f96385e1e56520b6592c119e73e30e356cedd188c32dcadaaa5636dd9d5cedfbedc3ad9552839cbd0d16ae09f9e592ca2c139a47266ea")]
+[assembly: InternalsVisibleTo("Frame")]
+[assembly: InternalsVisibleTo("DeviceModel.Tests")]
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// <summary>
