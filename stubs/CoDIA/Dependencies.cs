@@ -129,18 +129,28 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     }
 
     /// <summary>
-    /// A dependency on a value elsewhere. Offline, for a unit parameter: the first argument holds the
-    /// unit before (the …_Local parameter); when the unit changes, each further argument is converted
-    /// from that unit to the new one through the project's ConvertUnits (ConvertUnitsToBase_Q then
-    /// ConvertUnitsToActual_Q, Q named by the unit's enumeration), and the first argument takes the
-    /// new unit.
+    /// A dependency on values elsewhere, run when DataObject changes. For a unit parameter whose
+    /// first argument is its …_Local parameter (the unit before): each further argument is
+    /// converted from that unit to the new one through the project's ConvertUnits
+    /// (ConvertUnitsToBase_Q then ConvertUnitsToActual_Q, Q named by the unit's enumeration), and
+    /// …_Local takes the new unit. Otherwise the arguments are far values whose own dependencies
+    /// are run again.
     /// </summary>
     public class FarValueDependency : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            var unit = DataObject as EDDDataObject;
-            if (unit == null || _arguments.Length == 0) return;
+            if (_arguments.Length == 0) return;
+            if (ArgumentPaths[0] == DataObject.Tag + "_Local")
+                ConvertUnit(calcInfo);
+            else if (calcInfo.Trigger == DataObject)
+                foreach (var far in _arguments.Where(a => a != null))
+                    foreach (var dependency in far.Dependencies.ToArray()) DependencyEngine.Run(dependency, DataObject, calcInfo.TriggerValueBefore);
+        }
+
+        void ConvertUnit(CalcInfo calcInfo)
+        {
+            var unit = (EDDDataObject)DataObject;
             var local = _arguments[0] as EDDDataObject;
             calcInfo.CheckArgument(local);
             var newUnit = Convert.ToUInt16(unit.ValueObject);
