@@ -1,0 +1,125 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>Applicable while the active batch profile instance is 1 or more.</summary>
+    public class BATCHP_CurrentBatchTime_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var linkedDataObject = DataObject as EDDFloatDataObject;
+            var actInstance = _arguments[0] as EDDU32DataObject;
+
+            calcInfo.CheckArgument(actInstance);
+            if (actInstance.Value >= 1)
+            {
+                linkedDataObject.IsNotApplicable = false;
+            }
+            else
+            {
+                linkedDataObject.IsNotApplicable = true;
+            }
+        }
+    }
+
+    /// <summary>Applicable while the active batch profile instance is 2 or more.</summary>
+    public class BATCHP_CurrentBatchTime_2_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var linkedDataObject = DataObject as EDDFloatDataObject;
+            var actInstance = _arguments[0] as EDDU32DataObject;
+
+            calcInfo.CheckArgument(actInstance);
+            if (actInstance.Value >= 2)
+            {
+                linkedDataObject.IsNotApplicable = false;
+            }
+            else
+            {
+                linkedDataObject.IsNotApplicable = true;
+            }
+        }
+    }
+
+    /// <summary>Applicable while the active batch profile instance is 3 or more.</summary>
+    public class BATCHP_CurrentBatchTime_3_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var linkedDataObject = DataObject as EDDFloatDataObject;
+            var actInstance = _arguments[0] as EDDU32DataObject;
+
+            calcInfo.CheckArgument(actInstance);
+            if (actInstance.Value >= 3)
+            {
+                linkedDataObject.IsNotApplicable = false;
+            }
+            else
+            {
+                linkedDataObject.IsNotApplicable = true;
+            }
+        }
+    }
+
+    /// <summary>Applicable while the active batch profile instance is 4 or more.</summary>
+    public class BATCHP_CurrentBatchTime_4_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var linkedDataObject = DataObject as EDDFloatDataObject;
+            var actInstance = _arguments[0] as EDDU32DataObject;
+
+            calcInfo.CheckArgument(actInstance);
+            if (actInstance.Value >= 4)
+            {
+                linkedDataObject.IsNotApplicable = false;
+            }
+            else
+            {
+                linkedDataObject.IsNotApplicable = true;
+            }
+        }
+    }
+
+    /// <summary>Applicable while the active batch profile instance is 5 or more.</summary>
+    public class BATCHP_CurrentBatchTime_5_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var linkedDataObject = DataObject as EDDFloatDataObject;
+            var actInstance = _arguments[0] as EDDU32DataObject;
+
+            calcInfo.CheckArgument(actInstance);
+            if (actInstance.Value >= 5)
+            {
+                linkedDataObject.IsNotApplicable = false;
+            }
+            else
+            {
+                linkedDataObject.IsNotApplicable = true;
+            }
+        }
+    }
+
+    /// <summary>Applicable while the active batch profile instance is 6 or more.</summary>
+    public class BATCHP_CurrentBatchTime_6_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var linkedDataObject = DataObject as EDDFloatDataObject;
+            var actInstance = _arguments[0] as EDDU32DataObject;
+
+            calcInfo.CheckArgument(actInstance);
+            if (actInstance.Value >= 6)
+            {
+                linkedDataObject.IsNotApplicable = false;
+            }
+            else
+            {
+                linkedDataObject.IsNotApplicable = true;
+            }
+        }
+    }
+}
