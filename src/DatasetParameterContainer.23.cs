@@ -21,48 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	[EDDProperty(TypeVersion=EDDType.TypeVersion10)]
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency lists refer to this field by the absolute path
-		/// "$.Parameters.PulseFrequencyState_ActInstance", while other parameters use bare names.
-		/// Renaming it means updating every one of those strings, because the compiler does not
-		/// check them.
-		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		/// <summary>
-		/// PFS_StateMode_1 drives both the value selector and the limit selector through their
-		/// GlobalDep classes.
-		/// </summary>
-		public EDDEnumerated16DataObject PFS_StateMode_1;
-		public EDDFloatDataObject PFS_StateSwitchOffValue_1;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
-		/// <summary>
-		/// The switch-on and switch-off values are refreshed whenever PFS_LimitCheckSelector_1
-		/// changes.
-		/// </summary>
-		public EDDFloatDataObject PFS_StateSwitchOnValue_1;
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		/// <summary>
-		/// The locking state appears in the dependencies of every editable parameter here, but not
-		/// in those of the two live readings. A change to it re-evaluates visibility and
-		/// editability across the output settings.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// The fieldbus type appears in every dependency list in this class. Each GlobalDep re-runs
-		/// whenever it changes.
-		/// </summary>
-		public EDDEnumerated8DataObject STD_FieldbusType_1;
-		/// <summary>
-		/// The SU_ unit fields only feed the dynamic units of the frequency minimum value and the
-		/// pulse value. They carry no data of their own for this output.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject SU_Volume_1;
-		public EDDEnumerated16DataObject SU_Mass_1;
-		public EDDEnumerated16DataObject SU_MassFlow_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 	}
     #endregion
     
@@ -70,12 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	[EDDProperty(TypeVersion=EDDType.TypeVersion10)]
 	public partial class DatasetParameterContainer
 	{
-		/// <summary>
-		/// Every DatasetAffinity(1, ...) entry names this same dataset key. Parameters that carry
-		/// it are uploaded and downloaded together, so changing the key silently removes them all
-		/// from that dataset.
-		/// </summary>
-		private static readonly String _String_UpDownloadDatasetParameter = "62801c4a-a15d-64d7-dccf-6b2725b44be7";
 	}
     #endregion
     
@@ -83,16 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	[EDDProperty(TypeVersion=EDDType.TypeVersion10)]
 	public partial class DatasetParameterContainer
 	{
-		/// <summary>
-		/// The enum lists are static and shared by every container instance. Each enumerated
-		/// parameter's default must be one of its list's items for EDDEnumValidationRule to pass.
-		/// </summary>
-		public static EnumItemsList ffailsafemode_enum16_list = new EnumItemsList();
-		public static EnumItemsList limitcheckselector_enum16_list = new EnumItemsList();
-		public static EnumItemsList offon_enum16_list = new EnumItemsList();
-		public static EnumItemsList pfailsafemode_enum16_list = new EnumItemsList();
-		public static EnumItemsList pfsstateoutput_enum16_list = new EnumItemsList();
-		public static EnumItemsList statevalueselector_enum16_list = new EnumItemsList();
 	}
     #endregion
     

@@ -31,140 +31,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Member attributes
-		/// <summary>
-		/// object attributes for the Virtual parameter LocalUserLevel, local User level
-		/// '
-		/// ' description: The parameter <Advanced User> is required for the function drip correction mode = average and the blowout duration where the duration between 1.01 and 3.00 seconds. The parameter <Specialists> allows the measurement of external errors acting on the device.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// object attributes for the Parameter BatchProfile_ActInstance, Batch profile_ActInstance
-		/// '
-		/// ' description: no description available
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDU32DataObject BatchProfile_ActInstance;
-		/// <summary>
-		/// object attributes for the Parameter BATCHP_BatchStages_2, BATCHP_Batch stages
-		/// '
-		/// ' description: This parameter selects the speed with which the filling can halt at the end of the batch. The file addresses are not HART index addresses corresponding to the Batch profile.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject BATCHP_BatchStages_2;
-		/// <summary>
-		/// object attributes for the Parameter BATCHP_BatchInputSelector_2, BATCHP_Batch input selector
-		/// '
-		/// ' description: This parameter is used to select the flow rate parameter for which a batch is to be applied. The files addresses are not HART index address corresponding to the Batch profile.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject BATCHP_BatchInputSelector_2;
-		/// <summary>
-		/// object attributes for the Parameter BATCHP_BatchMode_2, BATCHP_BatchMode
-		/// '
-		/// ' description: With this parameter, the type of batching should be selected. The file addresses are not HART index addresses corresponding to the Batch profile.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject BATCHP_BatchMode_2;
-		/// <summary>
-		/// object attributes for the Parameter BATCHP_DripCorrectionMode_2, BATCHP_Drip Correction Mode
-		/// '
-		/// ' description: This parameter defines the drip measurement mode.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject BATCHP_DripCorrectionMode_2;
-		/// <summary>
-		/// object attributes for the Parameter BATCHP_BatchStages_3, BATCHP_Batch stages
-		/// '
-		/// ' description: This parameter selects the speed with which the filling can halt at the end of the batch. The file addresses are not HART index addresses corresponding to the Batch profile.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject BATCHP_BatchStages_3;
-		/// <summary>
-		/// object attributes for the Parameter BATCHP_BatchInputSelector_3, BATCHP_Batch input selector
-		/// '
-		/// ' description: This parameter is used to select the flow rate parameter, for which a batch is to be applied. The file addresses are not HART index addresses corresponding to the Batch profile.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject BATCHP_BatchInputSelector_3;
-		/// <summary>
-		/// object attributes for the Parameter BATCHP_BatchUnit_3, Batch unit
-		/// '
-		/// ' description: description not available
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject BATCHP_BatchUnit_3;
-		/// <summary>
-		/// object attributes for the Parameter SU_VolumeFlow_1, Volume flow
-		/// '
-		/// ' description: This parameter is used to select the unit of the currently measured volume flow rate.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		/// <summary>
-		/// object attributes for the Parameter SU_MassFlow_1, Mass flow
-		/// '
-		/// ' description: This parameter is used to select the unit, in which the currently measured mass flow rate is output.
-		/// ' help: ''
-		/// '
-		/// </summary>
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 		#endregion
 
 		#region local Constant attributes for the dataset
 
-		private static readonly string _String_UpDownloadDatasetParameter = "transmitter";
 
 		#endregion
 		#region static enumeration lists
 
-		/// <summary>
-		/// Static list of 50.01.17 BatchStages_Enum16_of_Parameters.BATCHP_BatchStages_3_EnumValues .
-		/// </summary>
-		public static EnumItemsList batchstages_enum16_list = 
-new EnumItemsList(new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item[]{
-			new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item(new Enum16((ushort)(0x681)), "DeviceModelResources", "12221597-8DAD-E0E9-9892-F53C097A6564", "Yes",
 
-"no help available"),
-
-			new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item(new Enum16((ushort)(0x682)), "DeviceModelResources", "E5C66486-CC54-750F-3535-01770AFD25CA", "No",
-
-"no help available"),
-
-		});
-
-		/// <summary>
-		/// Static list of 50.03.02 DripCorrectionMode_dictionary.DripCorrectionMode_dictionary_Label .
-		/// </summary>
-		public static EnumItemsList dripcorrectionmode_enum16_list = 
-new EnumItemsList(new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item[]{
-			new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item(new Enum16((ushort)(0x80ec)), "DeviceModelResources", "E142240E-7617-351B-51E6-6389BC5B7ECA", "No compensation",
-
-"Use this setting if no drip correction is needed. The calculated weight value is converted to a flow rate based on the Standard averaging time.'Read and Write'is set to 'No'for this setting when the User level is 'Maintenance'. (Factory setting)."),
-
-			new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item(new Enum16((ushort)(0x80ed)), "DeviceModelResources", "DA59D8E6-E883-2C4A-B8F7-4A7755388FE2", "Drip measurement",
-
-"Matching filling at cut off in blowout."),
-
-			new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item(new Enum16((ushort)(0x80ee)), "DeviceModelResources", "F853C1E", "Average quantity",
-
-"The difference between the nominal and actual batch weights is used to calculate a drip correction value which is used for the next batch. If the result is positive, this means there is an underfill and the next batch is completed with the value measured at the end of Stage 2(except in blowout). If the result is negative,this means there is an overfill and the cut-off point must be reduced in subsequent batches."),
-
-			new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList.Item(new Enum16((ushort)(0x80ef)), "DeviceModelResources", "F393BACF-8FDA-93E3-EAA3-D4F2DD0C9E49", "Fixed quantity",
-
-"The value of the fixed quantity parameter is used as the drip correction."),
-
-		});
 
 
 		#endregion
