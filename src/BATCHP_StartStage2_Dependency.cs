@@ -112,4 +112,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
         }
     }
+
+    /// <summary>Applicable while the active batch profile instance is 6 or more; no rule is known for its other arguments.</summary>
+    public class BATCHP_StartStage2_6_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var linkedDataObject = DataObject as EDDFloatDataObject;
+            var actInstance = _arguments[0] as EDDU32DataObject;
+            var batchInputSelector = _arguments[1] as EDDEnumerated16DataObject;
+            var batchStages = _arguments[2] as EDDEnumerated16DataObject;
+
+            calcInfo.CheckArgument(actInstance);
+            if (actInstance.Value >= 6)
+            {
+                linkedDataObject.IsNotApplicable = false;
+            }
+            else
+            {
+                linkedDataObject.IsNotApplicable = true;
+            }
+        }
+    }
 }
