@@ -2,16 +2,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Services.Application.DeviceApplicationModule.WorkFlow.WorkflowService;
-using CoDIA.Services.Shared.Communication;
-using CoDIA.Services.Shared.Frameworks.DeviceApplicationModuleFramework.DataComTypes;
-using CoDIA.Services.Shared.Frameworks.DeviceApplicationModuleFramework.DataComTypes.DeviceProperties;
-using CoDIA.Services.Shared.Frameworks.DeviceApplicationModuleFramework.DataComTypes.Identifications;
-using CoDIA.Services.Shared.Frameworks;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Frameworks.DataObjects.DataObjects.Framework.OnlineSession;
-using CoDIA.Infrastructure.Frameworks.DataObjects.Helpers;
-using CoDIA.Services.Shared.Frameworks.DeviceApplicationModuleFramework.DtmDeviceModules.IPort.WorkFlow.DtmSessionDataContainer;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
