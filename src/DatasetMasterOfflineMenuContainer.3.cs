@@ -33,13 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region Collections
 
-		/// <summary>
-		/// Every menu in this region passes this field as the second argument of its
-		/// UserLevelValidityAttribute. Changing it moves all of these menus together, and none of
-		/// them can be given a different setting through it. The shown code never assigns it, so it
-		/// keeps the value it gets elsewhere in the partial class.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		
 

@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
 	{
 		/// <summary>
-		/// Every menu entry in this file passes this value with level 1 to
-		/// UserLevelValidityAttribute. Any change here alters the access rule for all of these
-		/// menus at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Builds the attribute set for the status input menu. It is a read-only EDD menu whose
 		/// items come from a fixed list type.
 		/// </summary>

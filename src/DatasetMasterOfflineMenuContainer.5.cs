@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this container checks against the parameter named
-        /// here. Renaming the string moves the level check for all menus at once, so it must keep
-        /// matching the parameter name the device model defines.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters_LocalUserLevel";
 
           //*************************************************************************
         // Batch profile 

@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
 	{
-		/// <summary>
-		/// This is the one parameter reference shared by every UserLevelValidityAttribute in this
-		/// file, each with level 1. Changing it moves the access check for all of these menus at
-		/// once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// The help areas of system units, batch profile and real-time clock return only four

@@ -6,14 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase {
         #region ATTRIBUTES
 
-        /// <summary>
-        /// Every menu in this file passes this field to UserLevelValidityAttribute together with
-        /// level 1. The attribute arrays are built only when an Attrs method runs, so each array
-        /// captures whatever value the field holds at that moment. Because the field is static
-        /// readonly, it can only be set in a static initializer or static constructor of this
-        /// partial class, and that must happen before any Attrs method is called.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// This defines the access rights menu, shown in Picture style with read access. It is the

@@ -24,12 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		#region Attributes
 
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this class takes this one field as its second
-		/// argument, so all event menus and both wizard start pages read their user level from the
-		/// same source. The help pages carry no user level attribute and do not depend on it.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 		#endregion
 
 		#region Offline_DeviceRecord_SPV_EventClassDensityMonitoring_1 Configuration

@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
   {
 
-    private static readonly string _String_Parameters_LocalUserLevel;
 
     private static DataObjectDecoratorAttributeBase[] Offline_StateInputConfigurationChapterX_HelpArea_485434988_1744685140_1_Attrs()
     {

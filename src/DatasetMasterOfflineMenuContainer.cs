@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     #region "DataObject attributes"
 
-    /// <summary>
-    /// User level reference handed as the second argument to every UserLevelValidityAttribute in
-    /// this file. It is static readonly, so it can only be set by a static initializer or static
-    /// constructor of this partial class, and every entry reads the same value.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
 
     /// <summary>
     /// Root page of the offline view. It is read-only and its children are fixed by

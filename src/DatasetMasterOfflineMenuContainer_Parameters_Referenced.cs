@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
   {
     #region Class Constants
-		/// <summary>
-		/// This is the user level parameter that every menu in this file checks. Rename the
-		/// parameter and these menus stop applying their level rule.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel	= "Parameters.LocalUserLevel";
 
    	#endregion
    

@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {
         #region "Private Constant"
-        /// <summary>
-        /// Holds the parameter name that every UserLevelValidityAttribute here checks, so all the
-        /// dialogs and wizard pages below are gated by the same local user level setting.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         #endregion
 
         #region "DeviceIndependentMenu" offline-record-attributes

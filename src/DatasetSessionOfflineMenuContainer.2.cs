@@ -6,11 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer: global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
     {
         /// <summary>
-        /// Shared by every page in this class as the second argument of UserLevelValidityAttribute.
-        /// Changing it moves the user-level check for all of them at once, not for a single page.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Help-area pages come in pairs with a main page of the same stem, here
         /// Offline_SimulationPageOutput. The two share the resource key, the label GUID and the
         /// default text. If the label changes on one of them, change it on the other as well, or

@@ -23,13 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	// Menu helper methods
 	partial class DatasetSessionOfflineMenuContainer
 	{
-		/// <summary>
-		/// Every menu attribute set below passes this field to UserLevelValidityAttribute together
-		/// with level 1. Because it is static readonly, its value is fixed once the type
-		/// initializer has run. Changing it therefore affects the user level check of every menu in
-		/// this container at the same time.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#region Variable definition dependency helper methods
 

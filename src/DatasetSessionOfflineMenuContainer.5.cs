@@ -1,23 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using System;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
     /// <summary>
     /// DatasetSessionOfflineMenuContainer
     /// </summary>
-    public partial class DatasetSessionOfflineMenuContainer: CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
+    public partial class DatasetSessionOfflineMenuContainer: global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
     {
-        /// <summary>
-        /// Every labelled entry in this file passes this field, together with the level 1, to
-        /// UserLevelValidityAttribute. Its value decides the parameter reference those checks use,
-        /// so renaming or reassigning it affects every such entry at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         // Method extraction for ContainedItem PAGE 'Offline-StateInput-PAGE'
         private static DataObjectDecoratorAttributeBase[] Offline_StateInputPage_1350579912_30155581_1_Attrs()
@@ -51,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                         values: typeof(Offline_ModbusRTU20_1397325495_1231518753_1_MenuItemsList),
                                         enabledValues:  new System.Boolean[] { false, false, false},
                                         visibleValues:  new System.Boolean[] { false, false, false}),
-                        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                                         typeof(Offline_ModbusRTU20_1397325495_1231518753_1_MenuItemsList_GlobalDep),
                                         new System.String[] { "Parameters.STD_FieldbusType_1"}),
                         new ConstantLabelAttribute("DeviceModelResources",@"Modbus_PCF","a3c8dcbf-d4bd-cb04-d396-896b67365b34","Modbus", "no description available"),

@@ -5,12 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase {
-        /// <summary>
-        /// This value is the second argument to every UserLevelValidityAttribute in this file. Each
-        /// menu's level (1 or 2) is weighed against this one name. If you rename or replace it, you
-        /// change the level check on every menu here at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Every builder returns a new array on each call, so a caller can change the array it gets

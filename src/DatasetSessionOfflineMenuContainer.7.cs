@@ -42,12 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		#region Variables
 
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this class takes this field as its second argument,
-		/// together with level 1. It is static readonly and is not assigned in this class, so
-		/// whatever value it holds is shared by all menus at once.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 
 		#endregion
 

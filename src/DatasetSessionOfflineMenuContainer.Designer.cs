@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   
   public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
   {
-    private static readonly string _String_Parameters_LocalUserLevel;
     
 //---------------------------------------------------
 //                         Data Object DataObjectDecoratorAttribute[] Attribute Creation functions

@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase {
         
-        /// <summary>
-        /// Passed to every UserLevelValidityAttribute in this class, so each page's visibility is
-        /// checked against the same parameter path. It is never assigned here, so whatever value
-        /// the rest of the partial class gives it (or null) applies to all pages alike.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// This is the top page shown with the device image. Its label text reads "Online menu",
