@@ -33,12 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		#endregion
 
 		#region Fields
-		/// <summary>
-		/// Every diagnostic group, event record and the configuration list passes this as the
-		/// second argument to UserLevelValidityAttribute, always with level 1, so changing it
-		/// changes user-level visibility for all of them together.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 		#endregion
 
 		#region Methods

@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
         /// <summary>
-        /// Every labelled entry below passes this field with level 1 to UserLevelValidityAttribute,
-        /// so the access level of all event windows and wizard start pages follows whatever
-        /// user-level parameter it names.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Help pages carry no label and no UserLevelValidityAttribute, unlike their event windows.
         /// Adding a level check here would make a help page hidden or enabled apart from the window
         /// it belongs to.

@@ -18,12 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// This field is shared by every UserLevelValidityAttribute in this class. Each menu's
-		/// level requirement is checked against the parameter it names.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-
 		#region ChildrenContainer Virtual list
 
 		#region List_Online_SimulationPageOutput_HelpArea_299878007_117710725_1

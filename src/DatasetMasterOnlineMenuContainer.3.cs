@@ -17,14 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// </remarks>
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
         /// <summary>
-        /// Referenced by every UserLevelValidityAttribute below as the name of the user-level
-        /// parameter compared against each menu's minimum level. It is only declared here and never
-        /// assigned in this part of the class, so if no other part of the class assigns it, every
-        /// menu receives null as that name.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        
-        /// <summary>
         /// Zero adjustment is one of the few menus gated at user level 2. Lowering the first
         /// argument of UserLevelValidityAttribute exposes this window to level-1 users.
         /// </summary>

@@ -23,11 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-        /// <summary>
-        /// <c>Parameters</c> from datagroup <c>LocalUserLevel</c>
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
         #region Online.ReCalibration_2.0_934092564_1390060550_1
 
         /// <summary>

@@ -4,8 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         /*------------------------------------------------------- Device Menus ----*/
 
-        private static readonly string                                               _String_Parameters_LocalUserLevel                                                 = "This is a local menu item, depending on the device setup";
-
         /// <summary>
         /// The style and access values are cast from plain integers into the CoDIA enums. Only
         /// styles 2 and 5 and access 0 occur in this file, and pages of one kind always use the

@@ -22,15 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
-		#region _String_Parameters_LocalUserLevel
-		/// <summary>
-		/// Declared without an initializer and never assigned here, so unless another part of this
-		/// partial class assigns it in a static constructor, every UserLevelValidityAttribute below
-		/// receives null as its user-level parameter name. Any change to how the user level is
-		/// looked up must keep that case in mind, because all gated pages share this one field.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		#endregion
 		#region Online_TotalizerChapterX_HelpArea_1567963358_1744685140_1_Attrs
 		/// <summary>
 		/// Help page for totalizer 1. Unlike its content page it carries no label and no user-level

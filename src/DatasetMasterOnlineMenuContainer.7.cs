@@ -1,20 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     
     
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
-        /// <summary>
-        /// Shared by every menu below as the second argument of its user-level check. It is
-        /// declared static readonly but given no value here, so whatever other part of this partial
-        /// class fills it must run before any of these attribute arrays is built; otherwise every
-        /// menu receives null.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Attribute set for the totalizer handling menu. Every builder in this class returns a
         /// fresh array on each call in the same order: menu constraint, style, access, item list

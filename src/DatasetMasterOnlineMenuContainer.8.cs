@@ -3,13 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase
     {
         /// <summary>
-        /// Shared by every menu below as the second argument of UserLevelValidityAttribute. It is
-        /// never assigned in this file, so its value comes from whatever initializes it elsewhere
-        /// in the partial class; renaming or removing it breaks every factory here at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        
-        /// <summary>
         /// Totalizers 2 and 3 appear twice with different label GUIDs: here as parameter lists
         /// under the TotalizerXConfig20 names, and further down as collections under
         /// TotalizersConfig20. The resource key is shared, such as TotalizerX_2, so both resolve to

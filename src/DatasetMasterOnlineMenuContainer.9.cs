@@ -70,12 +70,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
         
-        /// <summary>
-        /// Every menu here passes this field to UserLevelValidityAttribute as the second argument,
-        /// next to its numeric level, so all of them check the level against one shared source.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        
         #region menus
 
         /// <summary>

@@ -18,14 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
     {
-         /// <summary>
-         /// Every UserLevelValidityAttribute in this class reads this one field, so a change to it
-         /// moves the user-level check for all menus below at once. The shown code never assigns
-         /// it, so its value comes from elsewhere in the partial class or stays at the field's
-         /// default.
-         /// </summary>
-         private static readonly string _String_Parameters_LocalUserLevel; 
-
         /// <summary>
         /// This root page and the OnlineDeviceMenu below use the same resource key
         /// "Dosimass_Online" but different GUIDs. Neither root carries a

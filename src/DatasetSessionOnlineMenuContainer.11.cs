@@ -15,13 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
         /// <summary>
-        /// Shared by every UserLevelValidityAttribute below as its second argument; each entry here
-        /// passes 1 as the first argument together with this field. The class never assigns it, so
-        /// any value it holds comes from the part of the partial class that sets it.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
-        
-        /// <summary>
         /// The top-level menus have no label, no dependency and no user-level validity, so they
         /// show the same content at every user level. Style Display together with ReadOnly access
         /// shows the items without any method for changing them.

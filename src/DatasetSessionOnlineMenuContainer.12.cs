@@ -47,14 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
-        /// <summary>
-        /// Shared by every UserLevelValidityAttribute below as the second argument. The shown code
-        /// never assigns it, so each menu here resolves its user level against whatever value the
-        /// static field holds when the attribute arrays are built. A change to this field moves the
-        /// visibility of all event submenus and wizard start pages at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
         #region Object_835_1
 
         /// <summary>
@@ -73,17 +65,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(835, CDIServiceType.None, 0), EDDGenericAnnotation("835FluidTempLowHelp")]
             public object MenuItem_Online_835_Record_SPV_EventClassFluidTempLow_Helparea_GenericObject;
             #endregion
-        }
-
-        /// <summary>
-        /// The help page reuses object type 835 and lists 835 twice in CDIUsingObjects, the same
-        /// pattern as the other help pages. Unlike the 842, 862 and later groups, no submenu with a
-        /// label and user-level attribute exists for 835 here, so this help page stands alone.
-        /// </summary>
-        [CDIObjectType(835, CDIServiceType.None, 0), CDIUsingObjects(835, 835), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_835_Record_SPV_EventClassFluidTempLow_Helparea_1_Attrs))]
-        class Online_835_Record_SPV_EventClassFluidTempLow_Helparea_1
-        {
         }
 
         #region Function_835_9
@@ -125,17 +106,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        /// <summary>
-        /// Flow monitoring is the only event group here whose CDIUsingObjects also names 892 and
-        /// 893. The help page for 842 declares the same set, and both need to be changed together,
-        /// or the submenu and its help page will depend on different objects.
-        /// </summary>
-        [CDIObjectType(842, CDIServiceType.None, 0), CDIUsingObjects(842, 842, 892, 893), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_842_Record_SPV_EventClassFlowMonitoring_1_Attrs))]
-        class Online_842_Record_SPV_EventClassFlowMonitoring_1
-        {
-        }
-
         #region Function_842_9
 
         /// <summary>
@@ -172,12 +142,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(842, CDIServiceType.None, 0), CDIUsingObjects(842, 842, 892, 893), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_842_Record_SPV_EventClassFlowMonitoring_Helparea_1_Attrs))]
-        class Online_842_Record_SPV_EventClassFlowMonitoring_Helparea_1
-        {
-        }
-
         #region Function_842_13
 
         /// <summary>
@@ -210,12 +174,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(862, CDIServiceType.None, 0), CDIUsingObjects(862, 862), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_862_Record_SPV_EventClassDensityMonitoring_1_Attrs))]
-        class Online_862_Record_SPV_EventClassDensityMonitoring_1
-        {
-        }
-
         #region Function_862_9
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_862_Record_SPV_EventClassDensityMonitoring_1_Attrs()
@@ -245,12 +203,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(862, CDIServiceType.None, 0), CDIUsingObjects(862, 862), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1_Attrs))]
-        class Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1
-        {
-        }
-
         #region Function_862_13
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1_Attrs()
@@ -276,12 +228,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(912, CDIServiceType.None, 0), EDDGenericAnnotation("912MediumInhomogeneous")]
             public object MenuItem_Online_912_Record_SPV_EventClassFluidInhomogeneous_GenericObject;
             #endregion
-        }
-
-        [CDIObjectType(912, CDIServiceType.None, 0), CDIUsingObjects(912, 912), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_912_Record_SPV_EventClassFluidInhomogeneous_1_Attrs))]
-        class Online_912_Record_SPV_EventClassFluidInhomogeneous_1
-        {
         }
 
         #region Function_912_9
@@ -311,12 +257,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(912, CDIServiceType.None, 0), EDDGenericAnnotation("912MediumInhomogeneousHelp")]
             public object MenuItem_Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_GenericObject;
             #endregion
-        }
-
-        [CDIObjectType(912, CDIServiceType.None, 0), CDIUsingObjects(912, 912), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1_Attrs))]
-        class Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1
-        {
         }
 
         #region Function_912_13
@@ -350,12 +290,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(913, CDIServiceType.None, 0), CDIUsingObjects(913, 913), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_913_Record_SPV_EventClassOscAmpLimit_1_Attrs))]
-        class Online_913_Record_SPV_EventClassOscAmpLimit_1
-        {
-        }
-
         #region Function_913_9
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_913_Record_SPV_EventClassOscAmpLimit_1_Attrs()
@@ -383,12 +317,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(913, CDIServiceType.None, 0), EDDGenericAnnotation("913MediumUnsuitableHelp")]
             public object MenuItem_Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_GenericObject;
             #endregion
-        }
-
-        [CDIObjectType(913, CDIServiceType.None, 0), CDIUsingObjects(913, 913), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_1_Attrs))]
-        class Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_1
-        {
         }
 
         #region Function_913_13
@@ -422,12 +350,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(948, CDIServiceType.None, 0), CDIUsingObjects(948, 948), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_1_Attrs))]
-        class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_1
-        {
-        }
-
         #region Function_948_9
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_1_Attrs()
@@ -455,12 +377,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(948, CDIServiceType.None, 0), EDDGenericAnnotation("948OscillationDampingTooHighHelp")]
             public object MenuItem_Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_GenericObject;
             #endregion
-        }
-
-        [CDIObjectType(948, CDIServiceType.None, 0), CDIUsingObjects(948, 948), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1_Attrs))]
-        class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1
-        {
         }
 
         #region Function_948_13
@@ -495,12 +411,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(991, CDIServiceType.None, 0), CDIUsingObjects(991, 991), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_991_Record_SPV_EventClassMaximumFlowRate_1_Attrs))]
-        class Online_991_Record_SPV_EventClassMaximumFlowRate_1
-        {
-        }
-
         #region Function_991_9
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_991_Record_SPV_EventClassMaximumFlowRate_1_Attrs()
@@ -530,12 +440,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(991, CDIServiceType.None, 0), CDIUsingObjects(991, 991), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1_Attrs))]
-        class Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1
-        {
-        }
-
         #region Function_991_13
 
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1_Attrs()
@@ -561,12 +465,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(992, CDIServiceType.None, 0), EDDGenericAnnotation("992BatchStartFailed")]
             public object MenuItem_Online_992_Record_SPV_EventClassBatchStart_GenericObject;
             #endregion
-        }
-
-        [CDIObjectType(992, CDIServiceType.None, 0), CDIUsingObjects(992, 992), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_992_Record_SPV_EventClassBatchStart_1_Attrs))]
-        class Online_992_Record_SPV_EventClassBatchStart_1
-        {
         }
 
         #region Function_992_9
@@ -596,12 +494,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(992, CDIServiceType.None, 0), EDDGenericAnnotation("992BatchStartFailedHelp")]
             public object MenuItem_Online_992_Record_SPV_EventClassBatchStart_Helparea_GenericObject;
             #endregion
-        }
-
-        [CDIObjectType(992, CDIServiceType.None, 0), CDIUsingObjects(992, 992), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_992_Record_SPV_EventClassBatchStart_Helparea_1_Attrs))]
-        class Online_992_Record_SPV_EventClassBatchStart_Helparea_1
-        {
         }
 
         #region Function_992_13
@@ -644,17 +536,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(65131, CDIServiceType.None, 0), EDDGenericAnnotation("DatasetSessionOnlineMenuContainer__0_Container_Basic_Dataset_Content_DatasetAnalysis_Command_Overview2")]
             public object MenuItem_Online_CompareDatasets20_WizardStartPage_0_Command_Overview2_GenericObject;
             #endregion
-        }
-
-        /// <summary>
-        /// Object type 65131 is shared with the Import/Export start page, and both are tied to
-        /// associative object 20. CDIUsingObjects names only 65131, so these pages depend on no
-        /// event object.
-        /// </summary>
-        [CDIObjectType(65131, CDIServiceType.None, 0), CDIUsingObjects(65131), CDIAssociativeObject(20), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_CompareDatasets20_WizardStartPage_0_1_Attrs))]
-        class Online_CompareDatasets20_WizardStartPage_0_1
-        {
         }
 
         #region Function_65131_4
@@ -707,12 +588,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             #endregion
         }
 
-        [CDIObjectType(65131, CDIServiceType.None, 0), CDIUsingObjects(65131), CDIAssociativeObject(20), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_ImportExport_WizardStartPage_0_1_Attrs))]
-        class Online_ImportExport_WizardStartPage_0_1
-        {
-        }
-
         #region Function_65131_10
 
         /// <summary>
@@ -753,16 +628,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             [CDIObjectType(65133, CDIServiceType.None, 0), EDDGenericAnnotation("DatasetSessionOnlineMenuContainer__0_Container_Basic_Startpage_Content_Parameters")]
             public object MenuItem_Online_Commissioning20_WizardStartPage_0_Parameters_GenericObject;
             #endregion
-        }
-
-        /// <summary>
-        /// This uses type 65133 with associative object 20, so it shares object 20 with the two
-        /// 65131 start pages while sitting under a different type.
-        /// </summary>
-        [CDIObjectType(65133, CDIServiceType.None, 0), CDIUsingObjects(65133), CDIAssociativeObject(20), CDIDisabled(false)]
-        [CDIAttributeGenerator(nameof(Online_Commissioning20_WizardStartPage_0_1_Attrs))]
-        class Online_Commissioning20_WizardStartPage_0_1
-        {
         }
 
         #region Function_65133_4

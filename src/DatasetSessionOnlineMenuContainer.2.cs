@@ -8,13 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
 	{
-		 /// <summary>
-		 /// This field is the second argument of every UserLevelValidityAttribute in this part. It
-		 /// is read each time an _Attrs method runs, so it must hold its value before the first
-		 /// menu is built.
-		 /// </summary>
-		 private static readonly string _String_Parameters_LocalUserLevel;
-
 		/// <summary>
 		/// Help areas pass the style as the string "HELPPAGE", where other menus use an
 		/// EnumMenuStyle value. The string must match what the style attribute accepts exactly,

@@ -23,13 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
 
         /// <summary>
-        /// Every UserLevelValidityAttribute in this class gets this one field as its second
-        /// argument. A change here therefore affects the access check of every menu entry at once,
-        /// not just one of them.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel = default;
-        
-        /// <summary>
         /// The zero adjustment wizard needs user level 2, one step above most entries here, which
         /// use 1. Lowering it to 1 would open the adjustment to the same users who can open
         /// supervision or identification.

@@ -1,20 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
     /// <summary>
     ///     Dataset containing all online menus
     /// </summary>
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
-        /// <summary>
-        /// Every page in this part passes this one field to its UserLevelValidityAttribute, so all
-        /// of their level checks read the same parameter. Because it is static readonly, its value
-        /// is fixed once the type is initialized and cannot be changed later from these methods.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
         // <Method_Attributes_Accessor_3>
         /// <summary>
         ///     Online view: Device model \ Online \ Diagnostics  \ Diagnostic simulation

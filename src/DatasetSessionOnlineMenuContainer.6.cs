@@ -21,13 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
 
-        /// <summary>
-        /// This field is read by every user-level attribute in this file, and each pairs it with
-        /// level 1. Changing its value changes the visibility rule for every menu and help page
-        /// here at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-
 		// Help(startup item)'x_HelpArea_1567963358_1744685140_1' (exesting: True) of root 'Dataset session (Online) menu container'
 		static DataObjectDecoratorAttributeBase[] Online_TotalizerChapterX_HelpArea_1567963358_1744685140_1_Attrs()
 		{

@@ -36,12 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
 	{
 		/// <summary>
-		/// Every validity attribute in this class receives this value as its second argument
-		/// together with a numeric level. Renaming or removing it affects the visibility of every
-		/// menu built here.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Builds the decorators for the totalizer handling menu. A fresh array is returned on
 		/// every call, so callers may keep or change the result without affecting other callers.
 		/// Level 1 here is lower than the level 2 used by all batch profile menus.

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
-        static private readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Every menu below passes this same field as the second argument of
         /// UserLevelValidityAttribute, so it is the one point that links all required user levels

@@ -39,12 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {
         #region SupportingTypes
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class receives this static field as its second
-        /// argument. Its value is read each time an attribute array is built, so it must hold its
-        /// final value before the first of these methods runs.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         #region Definition of constraints that read UserLevelValidity.
         /// <summary>

@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {  //Begin Namespace DeviceModel
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
 		
 		/// <summary>
-		/// Every menu that carries a user-level rule passes this one field, so a change to it
-		/// reaches all of them at once. It is never assigned in this file.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
-		
-		/// <summary>
 		/// Attributes for the root page shown with the device image. It has no user-level rule, so
 		/// nothing here hides it by level. Each call builds a new array, so callers never share one
 		/// attribute instance.

@@ -55,13 +55,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		: CDIOnlineSessionBase
 	{
 		/// <summary>
-		/// This is default(String), which the language makes null, and nothing in this file assigns
-		/// it afterwards. Every UserLevelValidityAttribute below receives this same field as its
-		/// second argument. Changing it affects the visibility rule of every menu in the file at
-		/// once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = default(String);
-		/// <summary>
 		/// Help areas and their parent menus come in pairs that share the same numeric suffix,
 		/// label key, resource GUID and user level. The help area differs only in style, the string
 		/// "HELPPAGE", and in the item-list type it points to. When editing one half of a pair,

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Services.Utilities;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Services.Utilities;
     using System;
     
     
@@ -18,12 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         /// <summary>
         /// Every UserLevelValidityAttribute in this class compares against the parameter named by
-        /// this string. It is declared static readonly with no initializer here, so it must be
-        /// assigned in a static constructor or initializer of the partial class before any of these
-        /// attribute factories run. Otherwise each attribute receives the value it holds at that
-        /// time.
+        /// this string, the path of the LocalUserLevel parameter.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
+        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         /// <summary>
         /// Most pages come as a pair: a help-area page styled with the string "HELPPAGE" and a main
