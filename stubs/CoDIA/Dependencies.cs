@@ -30,6 +30,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public static readonly Placeholder _OfflineParameter = new Placeholder(7);
         public static readonly Placeholder _7 = new Placeholder(7);
         public static readonly Placeholder __placeholder_7 = new Placeholder(7);
+        public static explicit operator Placeholder(int value) => new Placeholder((short)value);
         public bool IsInstance => Value == 1;
         public bool IsOffline => Value == 7;
     }
@@ -61,7 +62,26 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             Placeholder = placeholder;
         }
 
+        public DependencyAttribute(Type dependency, DependencyType kind, params string[] arguments) : this(dependency, arguments)
+        {
+            if (kind == RulesAndDependencies.DependencyType.OfflineUnit) Placeholder = global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Offline;
+        }
+
+        public DependencyAttribute(Type dependency, DependencyTriggers triggers, params string[] arguments) : this(dependency, arguments) { }
+
         public bool OfflineOnly => Placeholder?.IsOffline == true;
+    }
+
+    /// <summary>The kind of a dependency: a unit change that converts values offline.</summary>
+    public enum DependencyType
+    {
+        OfflineUnit,
+    }
+
+    /// <summary>Which changes run a dependency: all of its arguments'.</summary>
+    public enum DependencyTriggers
+    {
+        All,
     }
 
     /// <summary>Lists the parameters a host reads again after this one was written.</summary>
@@ -69,8 +89,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
         public int DelayMilliseconds { get; }
         public string[] Parameters { get; }
-        public RefreshParametersAttribute(string[] parameters) : this(0, parameters) { }
-        public RefreshParametersAttribute(int delayMilliseconds, string[] parameters)
+        public RefreshParametersAttribute(params string[] parameters) : this(0, parameters) { }
+        public RefreshParametersAttribute(int delayMilliseconds, params string[] parameters)
         {
             DelayMilliseconds = delayMilliseconds; Parameters = parameters ?? new string[0];
         }
