@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -1,8 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.BasicDataTypeClasses;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProtocolSpecificDataTypeClasses;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -10,23 +8,8 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.GenericDataObjects;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Expressions;
 using global::CoDIA.Extension.Frameworks.DataObjects;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.BasicParameterClasses;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.ApplicationSpecificDataTypeClasses;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific;
-using global::CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExtendedDataTypeClasses;
 using global::CoDIA.Extension.EDDDataTypes;
-using global::CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework.WriteServices;
-using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Framework;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.GenericAttributes;
-using global::CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework.ReadServices;
-using global::CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework.AdministrationServices;
-using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Enums;
-using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.VariableTypes;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DeviceTypeConnections.Enums;
 public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase
 {
 	/// <summary>

@@ -1,16 +1,11 @@
 using CoDIA.Infrastructure;
 using CoDIA.Extension.Services;
 using CoDIA.Services;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.BasicDataTypes.Messaging;
 
 
 
 
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.Visitors;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.Menus;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
@@ -18,7 +13,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.Menus;
 
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;

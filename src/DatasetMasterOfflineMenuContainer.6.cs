@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::System;
 	using global::System.Drawing;
 	using global::CoDIA.Extension.EDDDataTypes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Picture)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.read)),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_UserManagement20_2066090685_1702005642_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_UserManagement20_2066090685_1702005642_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"AccessRights", @"df1c3e28-adc0-d8f3-dedc-9b8cc6adada6", @"Access rights", @"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -37,8 +37,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Default)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.read)),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_PFSOutput20_2127014043_1231518753_1_MenuItemsList), new bool[] { false,}, new bool[] { false,}),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_PFSOutput20_2127014043_1231518753_1_MenuItemsList_GlobalDep), new String[] { @"Parameters.STD_FieldbusType_1" }),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Offline_PFSOutput20_2127014043_1231518753_1_MenuItemsList), new bool[] { false,}, new bool[] { false,}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_PFSOutput20_2127014043_1231518753_1_MenuItemsList_GlobalDep), new String[] { @"Parameters.STD_FieldbusType_1" }),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"PulseFrequencySwitchOutput_1", @"1d1d724d-6e29-4543-1c1e-0f0f0ed1e984", @"Pulse/frequency/switch output 1", @"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -56,8 +56,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Default)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.read)),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_PFSOutput20_2127014043_1231518753_2_MenuItemsList), new bool[] { false,}, new bool[] { false,}),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_PFSOutput20_2127014043_1231518753_2_MenuItemsList_GlobalDep), new String[] { @"Parameters.STD_FieldbusType_1" }),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Offline_PFSOutput20_2127014043_1231518753_2_MenuItemsList), new bool[] { false,}, new bool[] { false,}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_PFSOutput20_2127014043_1231518753_2_MenuItemsList_GlobalDep), new String[] { @"Parameters.STD_FieldbusType_1" }),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"PulseFrequencySwitchOutput_2", @"1d1d724d-6e29-4543-1c1e-0f0f0ed1ea84", @"Pulse/frequency/switch output 2", @"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -426,8 +426,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Default)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.write)),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Download_Root_MenuItemsList), new bool[] { true,true,}),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.Download_Root_MenuItemsList_GlobalDep), new String[] { @"Parameters.UpDownloadDatasetParameter", @"Parameters.SerienNrParameter" })
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList), new bool[] { true,true,}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), new String[] { @"Parameters.UpDownloadDatasetParameter", @"Parameters.SerienNrParameter" })
 			};
         }
         #endregion

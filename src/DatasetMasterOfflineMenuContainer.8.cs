@@ -1,6 +1,4 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Interfaces.FunctionalBlocks;
-using CoDIA.Interfaces.Services.Logging;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.Extension.EDDDataTypes;

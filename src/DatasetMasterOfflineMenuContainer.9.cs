@@ -5,12 +5,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using CoDIAProtocolsCDI = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using CodIAExtensionEddCommon = global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using CodIAAttribute = global::CoDIA.Extension.Frameworks.DataObjects;
-	using CodIABasedCDIEnum = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enum;
 	using CodIAConstraint = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CodIACmplConstraint = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.CmplConstraints;
-	using CodIAExceptions = global::CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
 	using CoDIAExtEnum = global::CoDIA.Extension.EDDDataTypes;
-	using CodIAResources = global::CoDIA.Extension.Frameworks.DataObjects.Framework.Resources;
 
 
 

@@ -4,18 +4,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
   using global::CoDIA.BasicDataTypes;
   using global::CoDIA.Extension.EDDDataTypes;
-  using global::CoDIA.Extension.EDDDataTypes.Attributes;
-  using global::CoDIA.Extension.EDDDataTypes.SimpleEdit;
   using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
   using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-  using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Filters;
   using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
   using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
   using global::CoDIA.Extension.Frameworks.EDDDataObjects;
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-  using global::CoDIA.Extension.Frameworks.EDDDataObjects.FilterInterfaces;
-  using global::CoDIA.Extension.Interfaces.EDD;
 	
   
   

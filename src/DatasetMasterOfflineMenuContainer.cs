@@ -1,16 +1,11 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Protocol_Specific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.BasicObjectTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ObjectTrees;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Utilities.ControlValidity;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Tools;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Infrastructure.Logging;
 using System;

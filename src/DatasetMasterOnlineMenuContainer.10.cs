@@ -1,46 +1,21 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using System;
-using System.ComponentModel.DataAnnotations;
 using System.Drawing.Design;
-using System.Windows.Forms;
-using CoDIA.Serialization;
-using CoDIA.Extension.Interfaces;
-using CoDIA.BaseInterfaces;
-using CoDIA.Common.CoreInterfaces;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.EnumDataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DatabaseTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.ValueCheckers;
 using CoDIA.Services;
-using CoDIA.Common.CoreServices;
-using CoDIA.Impl.DomainObjects.Communication;
-using CoDIA.Common.DomainObjects;
-using CoDIA.Common.DomainObjects.Communication;
-using CoDIA.BasicDataTypes.DataObjects.Parameters;
-using CoDIA.Common.CoreDataTypes;
-using CoDIA.BaseServices;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.EDDServices;
-using CoDIA.Extension.EDDServices.Structures;
-using CoDIA.Extension.EDDServices.Structures.Communication;
-using CoDIA.Extension.EDDServices.Structures.Communication.Converters;
-using CoDIA.Extension.EDDServices.Sessions;
-using CoDIA.Extension.EDDClientServices.Structures;
 
 using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DeviceApplicationModules.Processing.DataWorkingAreas;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Frames;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.OnlineDataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase

@@ -9,7 +9,6 @@ using CoDIA.Services;
 
 using CoDIA.Extension.Services;
 
-using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.Extension.Frameworks.DataObjects;

@@ -1,15 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using global::CoDIA.Services.Framework.Common.Logging.Interfaces;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using MyDataSetCodeGenAPI = global::CoDIA.Extension.EDDDataTypes;
-	using MyDataObjectSpecificInterfaces = global::CoDIA.Extension.Interfaces;
 	
 	
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase

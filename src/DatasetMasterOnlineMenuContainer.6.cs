@@ -1,23 +1,14 @@
 using CoDIA;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.GUI.Consumption;
-using CoDIA.Extension.Frameworks.ExtensionFramework.DeviceApplicationModuleFramework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Templates;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.GUIAttributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.FieldDataHandling;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.DeviceDataRequirement;
-using DD_Base = CoDIA.Extension.Frameworks.DataObjects.Framework.ProtocolData;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using EDD = CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.Interfaces.RangeUnitConstraints;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase

@@ -9,10 +9,8 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Services;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Interfaces.Framework.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.HostApplication;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,18 +1,7 @@
 using System;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Framework;
-using CoDIA.Infrastructure.Interfaces;
-using CoDIA.Infrastructure.Types;
 using CoDIA.Services;
-using CoDIA.Services.Framework;
-using CoDIA.Services.Types;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.PresentationObjects;
-using CoDIA.Extension.Frameworks.DataObjects.PresentationObjects.PresentationObjectCollections;
-using CoDIA.Extension.Frameworks.DataObjects.PresentationObjects.PresentationObjectCollections.ParameterInstanceContainers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.PresentationObjects;
-using CoDIA.Extension.Frameworks.DataObjects.PresentationObjects.ItemInstances;
-using CoDIA.Extension.Frameworks.EDDDataObjects.PresentationObjects.ParameterInstances;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -33,19 +22,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // copying a block, change that second number.
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(8), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchQuantity_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute((Single)0.000000f),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute((Single)(-300000000000000000000000000000000000000.000000f), (Single)300000000000000000000000000000000000000.000000f),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(GetResourcesString_DeviceModelResources(), "_unit", "PARAMETER", "7c7d9d87-6a7f-8a93-9e7a-1e0d2b265354", "unit", "UNIT", 0, 3, null),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchQuantity_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_BatchUnit_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "FillQuantity", "LABEL", "d3cfd0e7-fcfc-15e3-dfe4-52431b634d8a", "Fill quantity", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(GetResourcesString_DeviceModelResources(), "BatchQuantity_TT", "HELP", "b9ccbd16-f3fc-fdd7-fdd8-9c75a82987a8", "Enter a quantity of selected process variable for batch profile", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(8), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchQuantity_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute((Single)0.000000f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute((Single)(-300000000000000000000000000000000000000.000000f), (Single)300000000000000000000000000000000000000.000000f),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(GetResourcesString_DeviceModelResources(), "_unit", "PARAMETER", "7c7d9d87-6a7f-8a93-9e7a-1e0d2b265354", "unit", "UNIT", 0, 3, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchQuantity_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_BatchUnit_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "FillQuantity", "LABEL", "d3cfd0e7-fcfc-15e3-dfe4-52431b634d8a", "Fill quantity", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(GetResourcesString_DeviceModelResources(), "BatchQuantity_TT", "HELP", "b9ccbd16-f3fc-fdd7-fdd8-9c75a82987a8", "Enter a quantity of selected process variable for batch profile", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -61,16 +50,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // change here also passes on to them.
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(24), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchMode_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(33106)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(batchmode_enum16_list),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchMode_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_DripCorrectionMode_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "DripCorrectionMode", "LABEL", "d9d5e4d1-0afa-07d3-84c5-81bb4f744a90", "Drip correction mode", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(24), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchMode_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(33106)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(batchmode_enum16_list),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchMode_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_DripCorrectionMode_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "DripCorrectionMode", "LABEL", "d9d5e4d1-0afa-07d3-84c5-81bb4f744a90", "Drip correction mode", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -85,18 +74,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // three inputs.
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(16), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_StopStage2_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((Single)100.000000f),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)100.000000f),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "Percent_%", "UNIT", "635c9889-9c85-4764-4a45-03ebf4f7392f", "%", "UNIT", 2, 1, null),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_StopStage2_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_BatchStages_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "StageXStop_2", "LABEL", "bac3de05-f7f3-c938-612c-38375a657f99", "Stage 2 stop", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(16), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_StopStage2_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((Single)100.000000f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)100.000000f),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "Percent_%", "UNIT", "635c9889-9c85-4764-4a45-03ebf4f7392f", "%", "UNIT", 2, 1, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_StopStage2_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_BatchStages_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "StageXStop_2", "LABEL", "bac3de05-f7f3-c938-612c-38375a657f99", "Stage 2 stop", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -113,19 +102,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // instances 5 and 6. A new setting that is shown in this unit must be added to both lists.
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(22), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchUnit_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(1038)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(batchprofileunits_enum16_list),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchUnit_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5"}),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(5000, new string[]{"BATCHP_BatchQuantity_5", "BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCH_CurrentDripQuantity_1", "BATCHP_FixCompensationQuantity_5", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1", "BATCHP_CurrentDripQuantity_5", "BATCHP_CurrentDripQuantity_6", "BATCHP_CurrentBatchSum_5", "BATCHP_CurrentBatchSum_6", "BATCHP_BatchQuantity_6", "BATCHP_FixCompensationQuantity_6"}),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchUnit_5_OfflineUnitDep), Placeholder.__placeholder_7, new string[]{"BATCHP_BatchUnit_5_Local", "BATCHP_CurrentDripQuantity_5", "BATCHP_CurrentDripQuantity_6", "BATCHP_CurrentBatchSum_5", "BATCHP_CurrentBatchSum_6", "BATCHP_FixCompensationQuantity_5", "BATCHP_FixCompensationQuantity_6", "BATCHP_BatchQuantity_5", "BATCHP_BatchQuantity_6"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "BatchUnit", "LABEL", "d5ccf376-9496-a665-3756-1b455a676f76", "Batch unit", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(GetResourcesString_DeviceModelResources(), "BatchUnit_TT", "HELP", "bfd8cfed-ee94-743a-7428-3f60584f7ba2", "Select unit for process variable of the batch profile", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(22), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchUnit_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(1038)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(batchprofileunits_enum16_list),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchUnit_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5"}),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(5000, new string[]{"BATCHP_BatchQuantity_5", "BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCH_CurrentDripQuantity_1", "BATCHP_FixCompensationQuantity_5", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1", "BATCHP_CurrentDripQuantity_5", "BATCHP_CurrentDripQuantity_6", "BATCHP_CurrentBatchSum_5", "BATCHP_CurrentBatchSum_6", "BATCHP_BatchQuantity_6", "BATCHP_FixCompensationQuantity_6"}),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchUnit_5_OfflineUnitDep), Placeholder.__placeholder_7, new string[]{"BATCHP_BatchUnit_5_Local", "BATCHP_CurrentDripQuantity_5", "BATCHP_CurrentDripQuantity_6", "BATCHP_CurrentBatchSum_5", "BATCHP_CurrentBatchSum_6", "BATCHP_FixCompensationQuantity_5", "BATCHP_FixCompensationQuantity_6", "BATCHP_BatchQuantity_5", "BATCHP_BatchQuantity_6"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "BatchUnit", "LABEL", "d5ccf376-9496-a665-3756-1b455a676f76", "Batch unit", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(GetResourcesString_DeviceModelResources(), "BatchUnit_TT", "HELP", "bfd8cfed-ee94-743a-7428-3f60584f7ba2", "Select unit for process variable of the batch profile", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -139,10 +128,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(1038)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(batchprofileunits_enum16_list),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(1038)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(batchprofileunits_enum16_list),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
       };
     }
 
@@ -154,16 +143,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(25), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchAveraging_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(20)),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(Convert.ToUInt16(1), Convert.ToUInt16(1000)),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchAveraging_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchMode_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "BatchAveraging", "LABEL", "c8d7e2ca-dd09-0ad9-cac7-b0b9ac396663", "Batch averaging", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(25), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_BatchAveraging_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(20)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(Convert.ToUInt16(1), Convert.ToUInt16(1000)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchAveraging_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchMode_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "BatchAveraging", "LABEL", "c8d7e2ca-dd09-0ad9-cac7-b0b9ac396663", "Batch averaging", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -176,16 +165,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(12), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DripMedianFilterDepth_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(1670)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(filterdepth_enum16_list),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DripMedianFilterDepth_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_DripCorrectionMode_5", "LocalUserLevel"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "DripMedianFilter", "LABEL", "134e395a-2568-d7e6-b1d0-92bdafdfae06", "Drip median filter", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(12), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DripMedianFilterDepth_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(1670)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(filterdepth_enum16_list),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DripMedianFilterDepth_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_DripCorrectionMode_5", "LocalUserLevel"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "DripMedianFilter", "LABEL", "134e395a-2568-d7e6-b1d0-92bdafdfae06", "Drip median filter", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -197,17 +186,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(19), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_MaxBatchTime_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)1000000.000000f),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "Second_s", "UNIT", "356a988b-9d74-7e72-7a45-134b68f12638", "s", "UNIT", 2, 1, null),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_MaxBatchTime_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "MaximumBatchTime", "LABEL", "d4afed03-cbf6-fad2-d7b0-a186aa517399", "Maximum batch time", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(19), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_MaxBatchTime_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)1000000.000000f),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "Second_s", "UNIT", "356a988b-9d74-7e72-7a45-134b68f12638", "s", "UNIT", 2, 1, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_MaxBatchTime_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "MaximumBatchTime", "LABEL", "d4afed03-cbf6-fad2-d7b0-a186aa517399", "Maximum batch time", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -223,17 +212,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       // SU_MassFlow_1 and SU_VolumeFlow_1, the same inputs as the maximum flow rate.
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(27), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute((Single)0.000000f),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(GetResourcesString_DeviceModelResources(), "_unit", "PARAMETER", "816fb097-ac7f-4b98-a883-647e2a124a41", "unit", "UNIT", 0, 3, null),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_CurrentMeanFlow_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "SU_MassFlow_1", "SU_VolumeFlow_1"}),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "UniversalFiller_CurrentMeanFlow", "LABEL", "fd565878-655b-7f16-42e4-1d06363827f3", "CurrentMeanFlow", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(5)
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false, false),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(27), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute((Single)0.000000f),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(GetResourcesString_DeviceModelResources(), "_unit", "PARAMETER", "816fb097-ac7f-4b98-a883-647e2a124a41", "unit", "UNIT", 0, 3, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_CurrentMeanFlow_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "SU_MassFlow_1", "SU_VolumeFlow_1"}),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "UniversalFiller_CurrentMeanFlow", "LABEL", "fd565878-655b-7f16-42e4-1d06363827f3", "CurrentMeanFlow", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(5)
       };
     }
 
@@ -246,16 +235,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(13), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DripAveraging_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(5)),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(Convert.ToByte(1), Convert.ToByte(100)),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DripAveraging_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_DripCorrectionMode_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "AverageDripCorrectionQuantity", "LABEL", "2b522850-6645-744b-451d-29b58dc8ad1d", "Average drip correction quantity", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(13), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DripAveraging_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(5)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(Convert.ToByte(1), Convert.ToByte(100)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DripAveraging_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_DripCorrectionMode_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "AverageDripCorrectionQuantity", "LABEL", "2b522850-6645-744b-451d-29b58dc8ad1d", "Average drip correction quantity", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -268,18 +257,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(20), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_MaxFlowRate_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute((Single)0.000000f),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute((Single)float.MinValue, (Single)float.MaxValue),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(GetResourcesString_DeviceModelResources(), "_unit", "PARAMETER", "58685987-aa8e-8999-5909-222b2d174634", "unit", "UNIT", 0, 3, null),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_MaxFlowRate_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "SU_MassFlow_1", "SU_VolumeFlow_1"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "MaximumFlowRate_", "LABEL", "d8bbf0d6-0aee-0bcc-c8ca-73a233658a8a", "Maximum flow rate", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(20), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_MaxFlowRate_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute((Single)0.000000f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute((Single)float.MinValue, (Single)float.MaxValue),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(GetResourcesString_DeviceModelResources(), "_unit", "PARAMETER", "58685987-aa8e-8999-5909-222b2d174634", "unit", "UNIT", 0, 3, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_MaxFlowRate_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "SU_MassFlow_1", "SU_VolumeFlow_1"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "MaximumFlowRate_", "LABEL", "d8bbf0d6-0aee-0bcc-c8ca-73a233658a8a", "Maximum flow rate", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -292,18 +281,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(26), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DynamicFlowMeanTime_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((Single)150.000000f),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)1000000000.000000f),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "milliSecond_ms", "UNIT", "b3abecf8-ee8c-847c-624b-3f5a4952ab93", "ms", "UNIT", 2, 1, null),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DynamicFlowMeanTime_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchMode_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "FlowRateAveraging", "LABEL", "28282358-37df-0eec-cba5-b2aa95ced719", "Flow rate averaging", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(26), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DynamicFlowMeanTime_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((Single)150.000000f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)1000000000.000000f),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "milliSecond_ms", "UNIT", "b3abecf8-ee8c-847c-624b-3f5a4952ab93", "ms", "UNIT", 2, 1, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DynamicFlowMeanTime_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchMode_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "FlowRateAveraging", "LABEL", "28282358-37df-0eec-cba5-b2aa95ced719", "Flow rate averaging", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 
@@ -315,18 +304,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
       return new DataObjectDecoratorAttributeBase[]
       {
-        new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(18), Convert.ToByte(4)),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DurationBlowdown_5_1.html"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((Single)1.000000f),
-        new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)100.000000f),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "Second_s", "UNIT", "c77d8d97-a362-8174-8c4a-4d6363486f91", "s", "UNIT", 2, 1, null),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DurationBlowdown_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_BatchStages_5"}),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "BlowOutDuration", "LABEL", "c4a3f7f9-0dea-e9e6-b5e3-afb4d1dbd7d8", "Blowout duration", "no description available", 2, 0, null),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(Convert.ToUInt16(166), Convert.ToUInt16(18), Convert.ToByte(4)),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("BATCHP_DurationBlowdown_5_1.html"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((Single)1.000000f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((Single)0.000000f, (Single)100.000000f),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(GetResourcesString_DeviceModelResources(), "Second_s", "UNIT", "c77d8d97-a362-8174-8c4a-4d6363486f91", "s", "UNIT", 2, 1, null),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.000010f),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DurationBlowdown_5_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_5", "BATCHP_BatchStages_5"}),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(GetResourcesString_DeviceModelResources(), "BlowOutDuration", "LABEL", "c4a3f7f9-0dea-e9e6-b5e3-afb4d1dbd7d8", "Blowout duration", "no description available", 2, 0, null),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
       };
     }
 

@@ -2,7 +2,6 @@
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceModel;
     using global::System;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     

@@ -1,11 +1,5 @@
 using System;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes.AccessTypes;
-using CoDIA.Extension.EDDDataTypes.ConditionalTypes;
-using CoDIA.Extension.EDDDataTypes.ConditionalTypes.ReferenceTypes;
-using CoDIA.Extension.EDDDataTypes.LiteralTypes;
-using CoDIA.Extension.EDDDataTypes.ObjectTypes;
-using CoDIA.Extension.EDDDataTypes.TypeBases;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
@@ -17,7 +11,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.EDDDataTypes.LiteralTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     #region Initial Class

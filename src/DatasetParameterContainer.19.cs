@@ -2,8 +2,6 @@ using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.Multistate;
-using CoDIA.Extension.EDDDataTypes.Simple;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

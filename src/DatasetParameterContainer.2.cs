@@ -1,51 +1,22 @@
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectDescribed;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Code;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Code.Library;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using ZenbeFen.Components.CoDIA.DeviceModel.Elements;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using CoDIA.Frameworks.Fundamentals;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Code;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Code.UserCode;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectDescribed.Code;
 using CoDIA.Services;
-using CoDIA.Services.Logger;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.DeviceProtectionService;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Description;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Description;
-using CoDIA.Descriptions.Units;
-using CoDIA.Description.DataTypes;
-using CoDIA.Extension.Descriptions.Codes;
-using CoDIA.Extension.Descriptions.Limits;
-using CoDIA.Extension.Descriptions.DataTypes;
-using CoDIA.Extension.Descriptions.Color;
-using CoDIA.Extension.Descriptions.Grouping;
-using CoDIA.Extension.Descriptions.Hints;
-using CoDIA.Extension.Descriptions.Menus;
-using CoDIA.Extension.Descriptions.ProcessTransformation;
-using CoDIA.Descriptions.Presentation;
-using CoDIA.Description.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectProperties;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Code;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.BasicDataTypes;
-using CoDIA.Backbone.CodeExecutionEngine;
-using LanguageExtensions;
-using CoDIA.Extension.Frameworks.DataObjects.ColorMappings.Rules;using System.Reflection;using System.Xml;using System.Xml.Serialization;
+using System.Reflection;using System.Xml;using System.Xml.Serialization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase

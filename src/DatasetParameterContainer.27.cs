@@ -11,7 +11,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using DataObjectDecoratorAttributeBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;
 using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
-using DependencyRule = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyRule;
 using ConstraintAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute;
 using ConstraintRule = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintRule;
 

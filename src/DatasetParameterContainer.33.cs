@@ -5,7 +5,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 using ZenbeFen;
 
-using CoDIA.Infrastructure.Resources;
 
 using CoDIA.Extension.EDDDataTypes;
 
@@ -18,7 +17,6 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,35 +1,18 @@
 using System;
 using CoDIA.Services;
 using CoDIA.Infrastructure;
-using CoDIA.Extension.Services.Service;
-using CoDIA.Extension.Services.Framework;
-using CoDIA.Extension.Services.Framework.Instance;
-using CoDIA.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Construct;
-using CoCo.CoDIA.Extension.Frameworks.ExprParser;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoCo.CoDIA.Extension.Frameworks.ExprParser.Evaluator;
-using CoCo.CoDIA.Extension.Frameworks.ExprParser.Exceptions;
-using CoCo.CoDIA.Extension.Frameworks.ExprParser.ABTBuilder;
-using CoCo.CoDIA.Extension.Frameworks.ExprParser.ExprTree.Nodes;
-using CoCo.CoDIA.Extension.Frameworks.ExprParser.Optimizations;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonPracticeConnection;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Attributes;
-using CoDIA.Extension.Services.AdaptIT;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services.ExpressionParser;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,20 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using global::CoDIA.Infrastructure.Util;
     
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Core;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Core.Exceptions;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Action;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Action.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Generic;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Actions;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Access;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;

@@ -6,16 +6,9 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Complex;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Xml;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceLocalized.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.UI.WebService.Debugging;
-using CoDIA.Extension.Frameworks.EDDDataObjects.UI;
-using CoDIA.Extension.Frameworks.EDDDataObjects.UI.Debugging;
 using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,6 +1,3 @@
-using CoDIA.Interfaces.BasicDataTypes;
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.Interfaces.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

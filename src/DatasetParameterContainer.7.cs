@@ -1,4 +1,3 @@
-using CoDIA.Extension.Interfaces.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -9,11 +8,9 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 
-using CoDIA.Extension.Frameworks.CommunicationProtocols.OPCDA;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCDA.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects;

@@ -1,27 +1,16 @@
 using CoDIA.Frameworks;
-using CoDIA.Frameworks.Extension.Base;
 using CoDIA.Extension.Frameworks;
-using CoDIA.Extension.Frameworks.DataObjects.Services;
-using CoDIA.Extension.Frameworks.DataObjects.UnitDictionary.FieldType;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.SessionAndEvents;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CODIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CODIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.General;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCUA;
-using CoDIA.Extension.DeviceApplicationModules.BaseModules.Frameworks;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 /**

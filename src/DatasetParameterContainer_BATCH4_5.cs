@@ -3,32 +3,17 @@
 /////////////////////////////////////////////////////////////////////////////////////
 
 using System;
-using System.Windows.Forms;
-using CoDeSys.Controls;
-using CoDeSys.EngineeringTypeConverters.Resources;
-using CoDeSys.EngineeringTypeConverters;
 
-using CoDeSys.EddWrapper;
-using CoDeSys.Controls.Attributes;
-using ZenbeFen.Components.CoDIA.DeviceModelResources;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.EngineeringTypeConverters;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.EngineeringTypeConverters;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.CoDeSysEngineering.EventHandling;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.ParameterAttributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EngineeringTypeConverters;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Device;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Data;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

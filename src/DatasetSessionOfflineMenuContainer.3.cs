@@ -1,22 +1,14 @@
 using System;
 using System.Diagnostics;
 using System.ComponentModel.Design;
-using CoDIA.Base.Core.Interfaces;
-using CoDIA.Extension.DataObjects2.Attributes;
-using CoDIA.Extension.DataObjects2.Attributes.EnumlistRelated;
-using CoDIA.Extension.Frameworks.DataObjects.ValueObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Features;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes; 
-using CoDIA.Extension.Interfaces.Exceptions; 
-using CoDIA.Extension.Attributes.Types;
-using CoDIA.Extension.Interfaces.Enumerations;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,12 +1,9 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Constant;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceDataObjects.DDParameters;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceDataObjects.DDParameters.VariableType;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

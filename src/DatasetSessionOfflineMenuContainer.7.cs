@@ -1,38 +1,17 @@
 using System;
 
 using CoDIA.Services;
-using CoDIA.Services.Data;
-using CoDIA.Services.Logging;
-using CoDIA.Services.Models;
-using CoDIA.Services.Serialization;
-using CoDIA.Services.ValueCenter;
 using CoDIA.BasicDataTypes;
-using CoDIA.ObjectRelations;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Action;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Plugins;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using CoDIA.Extension.Frameworks.DataObjects.Tools;
-using CoDIA.Extension.Frameworks.DataObjects.Enums.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Dependency;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.EDDTokenImplementation;
 
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Enums;
-using CoDIA.Extension.EDDDataTypes.Interfaces;
-using CoDIA.Extension.Interfaces.ValueCenter;
 
-using CoDIA.Extension.BatikInterface.DeviceModel;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -7,19 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.VariableTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.AuditTrail;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.Date;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.DeviceIdentification;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.DeviceSetup;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.FactoryValueSetup;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.GatewayStatus;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.PasswordSetup;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.PatchDownload;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.RadioFrequencyControl;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.SecurityTokenAndTransition;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.SoftwareDownload;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonTables.WirelessSecurity;
     /// <summary>Declaration of a CoDIA class: DatasetSessionOfflineMenuContainer</summary>
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
     {

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using System;
     using System.ComponentModel;
-    using global::CoDIA.Extension.ObjectInterfaces;
     
     #pragma warning disable CS1591
     

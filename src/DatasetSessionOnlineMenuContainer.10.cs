@@ -8,7 +8,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Enums;
 
     public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase
     {

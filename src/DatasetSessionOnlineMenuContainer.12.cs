@@ -1,47 +1,8 @@
-using ZenbeFen.Components.CoDIA.EDDDataType;
-using AGP.Tools.DD.DDAPI.Wrapper.MenuLayoutCallbacks;
-using AGP.Tools.DD.DDAPI.Wrapper.MethodCallbacks;
-using AGP.Tools.DD.DDAPI.Wrapper.MethodCallbacks.SpecificMethodCallbacks;
-using AGP.Tools.DD.DDDictionary;
-using AGP.Tools.DD.DDDictionary.Enums;
-using AGP.Tools.DD.DDDictionary.SpecificElements;
-using AGP.Tools.DD.DDInternals;
-using AGP.Tools.DD.DDInternals.Enums;
-using AGP.Tools.DD.DDInternals.Virtuals;
-using AGP.Tools.DD.DDProject.ProjectElements;
-using AGP.Tools.DD.DDUIInternals.UIInternals;
-using AGP.Tools.DD.DDUIInternals.UIInternals.Layout;
-using AGP.Tools.DD.DDUIInternals.UIInternals.Layout.CDisplayControlsInternal;
-using CoDIA.Extension.DeviceModuleServices;
-using CoDIA.Extension.DeviceModuleServices.AmesSPV_257_DataService;
-using CoDIA.Extension.DeviceModuleServices.AmesSPV_257_MemoryService;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DDMethodCallbacks;
-using CoDIA.Extension.Frameworks.DataObjects.EdtCaDi.CoDIAKernel;
-using CoDIA.Extension.Frameworks.DataObjects.EdtCaDi.UI;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects.CDIEntities;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ProjectEntities;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Session;
-using CoDIA.Extension.Frameworks.DataTypes.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataTypes.BasicDataTypes.EdtCa_Base_Types;
-using CoDIA.Extension.Frameworks.DataTypes.BasicDataTypes.EdtCaBaseTypes.Enumerations;
-using CoDIA.Extension.Frameworks.DataTypes.BasicDataTypes.EdtCaBaseTypes.Exception;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Session;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Base;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Interfaces.Event;
-using CoDIA.Extension.Interfaces.Session;
-using DSV;
-using DSV.Handbook;
-using DSV.Logger;
-using DSV.Operation;
-using ZenbeFen.Components.CoDIA.Pelvato8732;
-using DeviceMethodLib;
-using CoDIA.Extension.DeviceModuleServices.AmesDMSDataService;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -54,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// selects the help text entry, and the field name and value are not used by this code.
         /// Each help-area list holds one entry, keyed by the event name with a "Help" suffix.
         /// </summary>
-        private class Online_835_Record_SPV_EventClassFluidTempLow_Helparea_1_MenuItemsList
+        private class Online_835_Record_SPV_EventClassFluidTempLow_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_835_Record_SPV_EventClassFluidTempLow_Helparea_1_MenuItemsList
         {
             #region Constant_835_7
 
@@ -97,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// resource in the generator below. Renaming one without the other separates the menu item
         /// from its label text.
         /// </summary>
-        private class Online_842_Record_SPV_EventClassFlowMonitoring_1_MenuItemsList
+        private class Online_842_Record_SPV_EventClassFlowMonitoring_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_842_Record_SPV_EventClassFlowMonitoring_1_MenuItemsList
         {
             #region Constant_842_7
 
@@ -133,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_842_5
 
-        private class Online_842_Record_SPV_EventClassFlowMonitoring_Helparea_1_MenuItemsList
+        private class Online_842_Record_SPV_EventClassFlowMonitoring_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_842_Record_SPV_EventClassFlowMonitoring_Helparea_1_MenuItemsList
         {
             #region Constant_842_11
 
@@ -165,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_862_1
 
-        private class Online_862_Record_SPV_EventClassDensityMonitoring_1_MenuItemsList
+        private class Online_862_Record_SPV_EventClassDensityMonitoring_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_862_Record_SPV_EventClassDensityMonitoring_1_MenuItemsList
         {
             #region Constant_862_7
 
@@ -194,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_862_5
 
-        private class Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1_MenuItemsList
+        private class Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1_MenuItemsList
         {
             #region Constant_862_11
 
@@ -221,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_912_1
 
-        private class Online_912_Record_SPV_EventClassFluidInhomogeneous_1_MenuItemsList
+        private class Online_912_Record_SPV_EventClassFluidInhomogeneous_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_912_Record_SPV_EventClassFluidInhomogeneous_1_MenuItemsList
         {
             #region Constant_912_7
 
@@ -250,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_912_5
 
-        private class Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1_MenuItemsList
+        private class Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1_MenuItemsList
         {
             #region Constant_912_11
 
@@ -281,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The class name says OscAmpLimit while the key is "913MediumUnsuitable". As with 991, the
         /// resource key decides what is shown.
         /// </summary>
-        private class Online_913_Record_SPV_EventClassOscAmpLimit_1_MenuItemsList
+        private class Online_913_Record_SPV_EventClassOscAmpLimit_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_913_Record_SPV_EventClassOscAmpLimit_1_MenuItemsList
         {
             #region Constant_913_7
 
@@ -310,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_913_5
 
-        private class Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_1_MenuItemsList
+        private class Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_1_MenuItemsList
         {
             #region Constant_913_11
 
@@ -341,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The name says MeasTubeDampTooHigh and the key says "948OscillationDampingTooHigh". The
         /// label generator and this list must both keep using the key form.
         /// </summary>
-        private class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_1_MenuItemsList
+        private class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_1_MenuItemsList
         {
             #region Constant_948_7
 
@@ -370,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_948_5
 
-        private class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1_MenuItemsList
+        private class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1_MenuItemsList
         {
             #region Constant_948_11
 
@@ -402,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// "991BatchProcessAborted". The key is what selects the displayed text, so use the key
         /// when matching this menu to its event, not the class name.
         /// </summary>
-        private class Online_991_Record_SPV_EventClassMaximumFlowRate_1_MenuItemsList
+        private class Online_991_Record_SPV_EventClassMaximumFlowRate_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_991_Record_SPV_EventClassMaximumFlowRate_1_MenuItemsList
         {
             #region Constant_991_7
 
@@ -431,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_991_5
 
-        private class Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1_MenuItemsList
+        private class Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1_MenuItemsList
         {
             #region Constant_991_11
 
@@ -458,7 +419,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_992_1
 
-        private class Online_992_Record_SPV_EventClassBatchStart_1_MenuItemsList
+        private class Online_992_Record_SPV_EventClassBatchStart_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_992_Record_SPV_EventClassBatchStart_1_MenuItemsList
         {
             #region Constant_992_7
 
@@ -487,7 +448,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Object_992_5
 
-        private class Online_992_Record_SPV_EventClassBatchStart_Helparea_1_MenuItemsList
+        private class Online_992_Record_SPV_EventClassBatchStart_Helparea_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_992_Record_SPV_EventClassBatchStart_Helparea_1_MenuItemsList
         {
             #region Constant_992_11
 
@@ -520,7 +481,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// than being caught at compile time, so renaming a container in that path breaks this
         /// link. The ConfigurationCheck entry comes first, the same as in the Import/Export list.
         /// </summary>
-        private class Online_CompareDatasets20_WizardStartPage_0_1_MenuItemsList
+        private class Online_CompareDatasets20_WizardStartPage_0_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_CompareDatasets20_WizardStartPage_0_1_MenuItemsList
         {
             #region Reference_65131_2
 
@@ -569,7 +530,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Reordering the fields may change the order the menu shows its items, if the value list
         /// is read in declaration order.
         /// </summary>
-        private class Online_ImportExport_WizardStartPage_0_1_MenuItemsList
+        private class Online_ImportExport_WizardStartPage_0_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_ImportExport_WizardStartPage_0_1_MenuItemsList
         {
             #region Reference_65131_6
 
@@ -616,7 +577,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The entries point into the Startpage container, not the Dataset container used by the
         /// other two start pages. Its object type, 65133, differs to match.
         /// </summary>
-        private class Online_Commissioning20_WizardStartPage_0_1_MenuItemsList
+        private class Online_Commissioning20_WizardStartPage_0_1_MenuItemsList : global::ZenbeFen.Components.CoDIA.DeviceModel.Online_Commissioning20_WizardStartPage_0_1_MenuItemsList
         {
             #region Reference_65133_2
 

@@ -3,20 +3,9 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Messages;
-using CoDIA.Extension.Frameworks.DataObjects.Messages.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Dataset;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRestriction;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Dataset.DatasetParameters;
-using CoDIA.Extension.Interfaces.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.DataObjects.Framework.OOS;
-using CoDIA.Extension.Interfaces.DataObjects.Framework.ProcessImage;
-using CoDIA.Extension.Interfaces.DataObjects.Parameters;
-using CoDIA.Extension.Interfaces.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework.OOS;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

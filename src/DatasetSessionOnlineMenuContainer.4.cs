@@ -5,20 +5,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.GlobalDependency;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDD;
 	
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.VariableAttributes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VariableAttributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DevRev;
 	
 		
  public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase

@@ -19,17 +19,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // label carries a description other than "no description available".
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_SimulationDiagnostic_1247309043_117710725_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "DiagnosticSimulation", "1c331f01-0d3b-453a-6224-374b42d6e7b8", "Diagnostic simulation", "Tooling Page #103.1"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -44,17 +44,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // callers do not share one array instance.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_Sensor20_1292773564_1231518753_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "Sensor", "a2cce3b1-6160-6d66-6434-283737626f8a", "Sensor", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -68,17 +68,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Raw values GROUP page at user level 1, built with a constant menu item list.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_RawValues_1296039641_698573018_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "RawValues", "eee4e9d9-dacb-e766-6a2f-202f45456080", "Raw values", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -95,16 +95,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Keep the two in step so the help area and its page show the same text.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_SensorAdjustmentExpert20_HelpArea_1340179420_349965070_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "SensorAdjustment", "e82d51f7-3b45-5840-4b0e-d21948bbf308", "Sensor adjustment", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -119,17 +119,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // the help-area page above, so a change to one should be made to both.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_SensorAdjustmentExpert20_1340179420_349965070_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "SensorAdjustment", "e82d51f7-3b45-5840-4b0e-d21948bbf308", "Sensor adjustment", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -145,16 +145,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Status input MENU page that follows.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_StateInputPage_HelpArea_1350579912_30155581_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "StatusInput", "a1f8ddf6-e003-190a-db9d-91b7a0394734", "Status input", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -169,17 +169,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // page above, and the two should stay matched.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_StateInputPage_1350579912_30155581_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "StatusInput", "a1f8ddf6-e003-190a-db9d-91b7a0394734", "Status input", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -194,17 +194,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // this part.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_ReCalibration20_1390060550_849790060_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "Recalibration", "03d1a6e1-ea02-0ec4-cfc4-8aa8739cbbbb", "Recalibration", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                3, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -223,18 +223,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // breaks the dependency.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(
                                typeof(Online_ModbusRTU20_1397325495_1231518753_1_MenuItemsList), new bool[3], new bool[3]),
-                           new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_ModbusRTU20_1397325495_1231518753_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_FieldbusType_1" }),
+                           new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_ModbusRTU20_1397325495_1231518753_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_FieldbusType_1" }),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "Modbus_PCF", "b3cad9a4-c102-e0c2-b670-663d32295759", "Modbus", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -249,17 +249,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // than "Information", and any lookup must use that exact key.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_Information20_1416362846_536598799_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "InformationX", "9cfcc7eb-04ce-defd-c9a3-86afa38f5659", "Information", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -275,16 +275,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // style is the unchecked string "HELPPAGE".
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_DensityAdjustmentSelection_HelpArea_1424334987_501038440_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "DensityAdjustment", "55425c50-784f-2234-3313-02fd0b054943", "Density adjustment", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                3, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -300,17 +300,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // would make one visible without the other.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_DensityAdjustmentSelection_1424334987_501038440_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "DensityAdjustment", "55425c50-784f-2234-3313-02fd0b054943", "Density adjustment", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                3, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -326,16 +326,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // page, this list is constant and has no dependency attached.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_ModbusConfig20_HelpArea_1473122467_666765849_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "ModbusConfig", "79d1e2c1-08f8-d0d6-0675-90b09791be5e", "Modbus configuration", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -350,17 +350,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // the help-area page above.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_ModbusConfig20_1473122467_666765849_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "ModbusConfig", "79d1e2c1-08f8-d0d6-0675-90b09791be5e", "Modbus configuration", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -375,16 +375,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // key, GUID and user level 1 are the same as those of the MENU page below.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_LowFlowCutoff20_HelpArea_1534154516_1666163503_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "LowFlowCutoff", "1308bab5-fddf-12da-a9c7-8ab98681bec7", "Low flow cutoff", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -399,17 +399,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // step with the help-area page above.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_LowFlowCutoff20_1534154516_1666163503_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "LowFlowCutoff", "1308bab5-fddf-12da-a9c7-8ab98681bec7", "Low flow cutoff", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -425,16 +425,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // unchecked string "HELPPAGE".
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_ZeroPointAdjustmentSelectionExpert_HelpArea_1543247029_692024061_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "ZeroAdjustment_PCF", "759a9757-ad96-a6ba-c341-3f2640f21134", "Zero adjustment", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                2, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -449,17 +449,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // "ZeroAdjustment_PCF" and its GUID with the help-area page above.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_ZeroPointAdjustmentSelectionExpert_1543247029_692024061_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "ZeroAdjustment_PCF", "759a9757-ad96-a6ba-c341-3f2640f21134", "Zero adjustment", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                2, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -474,16 +474,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // label key and GUID are identical to those of the Logbook MENU page below.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_CalibrationHistoryPage20_HelpArea_1550903959_2069947785_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "Logbook", "fc304d1f-39ab-dedd-dba2-8aaf87b9c2f9", "Logbook", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                3, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -498,17 +498,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // the same level so that they are shown together.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_CalibrationHistoryPage20_1550903959_2069947785_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "Logbook", "fc304d1f-39ab-dedd-dba2-8aaf87b9c2f9", "Logbook", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                3, _String_Parameters_LocalUserLevel)
                        };
         }
@@ -524,17 +524,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // "PartiallyFilledPipeDetection", so searching by one name will not find the other.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
-                               CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.GROUP),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(
+                               global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ANONYMOUS),
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(
                                typeof(Online_EmptyPipeDetection20_1562163935_1292773564_1_MenuItemsList)),
 
-                           new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                "DeviceModelResources", "PartiallyFilledPipeDetection", "6fa29a39-a4af-4330-4015-0c4a10ec540a", "Partially filled pipe detection", "no description available"),
-                           new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
+                           new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
                                1, _String_Parameters_LocalUserLevel)
                        };
         }

@@ -1,14 +1,5 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Interfaces;
-using CoDIA.Interfaces.Services;
-using CoDIA.Components.DataObjects;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.ComponentEvents;
-using CoDIA.Components.DataObjects.Constraints;
-using CoDIA.Extension.Interfaces.EDDDataObjects;
-using CoDIA.Extension.Interfaces.EDDDataObjects.DDRules;
-using CoDIA.Extension.EDDDataTypes.Stream.Encoding;
-using CoDIA.Extension.EDDDataTypes.Representation.DeviceExplorer;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;

@@ -1,30 +1,12 @@
 using System.CodeDom.Compiler;
-using CoDIA.Infrastructure.Framework;
-using CoDIA.Infrastructure.Framework.Text;
-using CoDIA.Infrastructure.Services;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Core;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Services.Framework.DataObjects;
-using CoDIA.Extension.Services.Framework.DataObjects.Helper;
-using CoDIA.Extension.Services.Framework.DataObjects.Specific;
-using CoDIA.Extension.Services.Framework.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Services.Framework.EDD;
-using CoDIA.Extension.Services.Framework.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Methods;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Variables;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ApplicationProcess;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Builder;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.WebServiceBinding;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Builder.Interfaces;
 
 
 // !!!Do not change the content of this module you got generated at design time!!!

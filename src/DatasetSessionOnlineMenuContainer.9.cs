@@ -3,32 +3,10 @@ using System.Linq;
 using System.Runtime.Remoting;
 using System.ComponentModel;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Internals.ExceptionsAndMessages;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Targets;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Resources;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Services;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Services.Resources;
-using CoDIA.Extension.Frameworks.DataObjects.Internals;
-using CoDIA.Extension.Frameworks.DataObjects.Internals.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Internals.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Internals.Cryptography;
-using CoDIA.Extension.Frameworks.DataObjects.Internals.ProtectedStorage;
-using CoDIA.Extension.Frameworks.DataObjects.Devices;
-using CoDIA.Extension.Frameworks.DataObjects.Plant;
-using CoDIA.Extension.Frameworks.DataObjects.Users;
-using CoDIA.Extension.Frameworks.DataObjects.StandardDictionary;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectHostModule;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.QueryModule;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BlockAndVariable.AccessAndUseControl;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Common.Structures;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Domain.ItemValues;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Domain;
 
 #region Custom class DatasetSessionOnlineMenuContainer
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -2,13 +2,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {  //Begin Namespace DeviceModel
 	using System;
 	using System.Diagnostics;
 	using System.Runtime;
-	using global::CoDIA.Core.BasicDataTypes;
 	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Framework;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Framework.Services;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using global::CoDIA.Extension.Interfaces.Services;
 	
 	public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase {
 		

@@ -2,22 +2,12 @@
   using CoDIA.Infrastructure;
   using CoDIA.Services;
   using CoDIA.Extension.Services;
-  using CoDIA.Extension.Services.DataObjects;
   using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
   using CoDIA.Extension.Frameworks.DataObjects;
   using CoDIA.Extension.Frameworks.EDDDataObjects;
-  using CoDIA.BasicDataTypes.DataTypes;
-  using CoDIA.Extension.Interfaces.Constants;
-  using CoDIA.Extension.Interfaces.Delegates;
-  using CoDIA.Extension.Interfaces;
-  using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-  using CoDIA.Extension.EDDDataTypes.EDDCommandProxy;
   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
   using CoDIA.Extension.EDDDataTypes.ListItem;
   using System.Runtime.Remoting;
-  using CoDIA.Extension.Communication;
-  using CoDIA.Infrastructure.ViewElement;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
   namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
   /// <summary>

@@ -1,53 +1,15 @@
 using System;
 using CoDIA.Frameworks.DataObjects;
-using CoDIA.Frameworks.DataObjects.Interfaces;
-using ZenbeFen.Components.CoDIA.DeviceModelLocalization.Wrapper;
-using CoDIA.Frameworks.ActionMethods;
-using ZenbeFen.Frameworks.DataObjects.Wrapper;
-using CoDIA.Frameworks.DataObjects.Framework;
-using ZenbeFen.Frameworks.DataObjects.Attributes;
-using CoDIA.Frameworks.DataObjects.Attributes;
-using CoDIA.Frameworks.DataObjects.RulesAndDependencies;
-using ZenbeFen.Frameworks.DataObjects.Provider.Device;
-using CoDIA.Frameworks.ActionMethods.Framework;
-using ZenbeFen.Component.CoDIA.DeviceModelGeneratedCode.Wrapper;
-using ZenbeFen.Component.INF.DeviceDescriptionParserWrapper;
-using ZenbeFen.Frameworks.Engineering.LocalDataLogging;
-using ZenbeFen.Frameworks.Engineering.DeviceDataLogging;
-using Intelligent.Frameworks.DataObjects.Executable;
-using Intelligent.Frameworks.DataObjects.Executable.Interfaces;
-using Intelligent.Frameworks.DataObjects.Interfaces;
-using ZenbeFen.Frameworks.Helper.Dispatcher;
-using ZenbeFen.Frameworks.Helper;
-using ZenbeFen.Components.EDD;
-using Intelligent.Frameworks.Communication;
 using CoDIA;
-using CoDIA.Interfaces;
-using CoDIA.Extension.Framework.Device.EventProcessing;
-using CoDIA.Extension.Services.ActionMethods.RecoveryKit;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.ProtocolCommunicationStacks.HART;
-using CoDIA.Extension.Frameworks.DeviceHandlingServices;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using ZenbeFen.Frameworks.Helper.mvvmHelperFramework;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Units;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserInterface;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Frameworks.Device.SystemCommands;
-using CoDIA.Extension.BasicDataTypes.Interfaces;
-using CoDIA.Extension.Services.Interfaces;
-using CoDIA.Extension.EDDDataTypes.UserInterface;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Adapters;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -66,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_Calibration20_HelpArea_419196404_849790060_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_Calibration20_HelpArea_419196404_849790060_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Calibration", "93fcc1de-0ac8-ce03-cca4-83a4a9293f5b", "Calibration", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -82,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_Calibration20_419196404_849790060_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_Calibration20_419196404_849790060_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Calibration", "93fcc1de-0ac8-ce03-cca4-83a4a9293f5b", "Calibration", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -98,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ActualDiagnosticPage20_HelpArea_425733428_1802242412_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ActualDiagnosticPage20_HelpArea_425733428_1802242412_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ActiveDiagnostics", "1c29f20f-3136-5247-4405-ca2426cdb4b8", "Active diagnostics", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -114,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ActualDiagnosticPage20_425733428_1802242412_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ActualDiagnosticPage20_425733428_1802242412_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ActiveDiagnostics", "1c29f20f-3136-5247-4405-ca2426cdb4b8", "Active diagnostics", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -130,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ImportExport_HelpArea_437756875_789370799_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ImportExport_HelpArea_437756875_789370799_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ImportExport", "a6eaf2ed-1114-10ad-e3a5-89b3aa365860", "Import/Export", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -145,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ImportExport_437756875_789370799_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ImportExport_437756875_789370799_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ImportExport", "a6eaf2ed-1114-10ad-e3a5-89b3aa365860", "Import/Export", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -163,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_StateInputConfigurationChapterX_HelpArea_485434988_1744685140_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_StateInputConfigurationChapterX_HelpArea_485434988_1744685140_1_MenuItemsList)),
 					};
 		}
 
@@ -177,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENULOCALVIEW),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_StateInputConfigurationChapterX_485434988_1744685140_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_StateInputConfigurationChapterX_485434988_1744685140_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "StatusInput", "140e2714-4264-846b-6938-0b04fa1d2718", "Status input", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -193,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_DateTimeRealTimeClock_HelpArea_487791851_277692979_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DateTimeRealTimeClock_HelpArea_487791851_277692979_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DateTime", "0f2b9ea9-c9cb-c9d1-d9c0-69cbedbdc0e4", "Date/time", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -208,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_DateTimeRealTimeClock_487791851_277692979_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DateTimeRealTimeClock_487791851_277692979_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DateTime", "0f2b9ea9-c9cb-c9d1-d9c0-69cbedbdc0e4", "Date/time", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -224,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENUWITHBORDER),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_DensityAdjustmentSelection_501038440_349965070_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DensityAdjustmentSelection_501038440_349965070_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DensityAdjustment", "55425c50-784d-263c-3c16-fef90e054943", "Density adjustment", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
 					};
@@ -240,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MODBUSInformation20_HelpArea_505455359_1793886725_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MODBUSInformation20_HelpArea_505455359_1793886725_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModbusInformation", "f2312328-4533-4444-6b27-c8826ca6a686", "Modbus information", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -256,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MODBUSInformation20_505455359_1793886725_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MODBUSInformation20_505455359_1793886725_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModbusInformation", "f2312328-4533-4444-6b27-c8826ca6a686", "Modbus information", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -273,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENUWITHBORDER),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MinMaxValues20_513595355_1079538771_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValues20_513595355_1079538771_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TrackingPointer", "042725e2-e813-cfc4-fd96-89a48d81aad1", "Tracking pointer", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
 					};
@@ -289,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENUWITHBORDER),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_System20_536598799_0_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_System20_536598799_0_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "System", "3459743e-8e80-b5a4-a761-5e1609041220", "System", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -305,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_SystemUnits_HelpArea_560700208_1088585412_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnits_HelpArea_560700208_1088585412_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "b6eaf7f5-17f1-dab6-d99d-9ac13e384352", "System units", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -320,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_SystemUnits_560700208_1088585412_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnits_560700208_1088585412_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "b6eaf7f5-17f1-dab6-d99d-9ac13e384352", "System units", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -336,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENUWITHBORDER),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_ModuleInfoMainboard_618398787_1416362846_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ModuleInfoMainboard_618398787_1416362846_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectronicModule", "ea371201-1e2b-4f42-5ab0-b8e3c1d8bcbb", "Electronic module", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel),
 					};
@@ -352,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(@"HELPPAGE"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MediumTemperaturePage_HelpArea_634638380_1657554855_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MediumTemperaturePage_HelpArea_634638380_1657554855_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MediumTemperature", "f4191d23-3a3a-443f-5219-2205c0c4f0f4", "Medium temperature", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -367,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MediumTemperaturePage_634638380_1657554855_1_MenuItemsList)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MediumTemperaturePage_634638380_1657554855_1_MenuItemsList)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MediumTemperature", "f4191d23-3a3a-443f-5219-2205c0c4f0f4", "Medium temperature", "no description available"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					};
@@ -386,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENUWITHBORDER),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MODBUSConfig20_666765849_1397325495_1_MenuItemsList), new System.Boolean[]{
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_MODBUSConfig20_666765849_1397325495_1_MenuItemsList), new System.Boolean[]{
 					false}, new System.Boolean[]{
 					false}),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetSessionOnlineMenuContainer.Online_MODBUSConfig20_666765849_1397325495_1_MenuItemsList_GlobalDep), new System.String[]{

@@ -1,8 +1,5 @@
 using System;
-using CoDIA.Extension.Interfaces.Extensions;
-using CoDIA.Extension.Interfaces.StateMachines;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using ZenbeFen.Components.CoDIA.FundamentalSpace;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

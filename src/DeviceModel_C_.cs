@@ -3,18 +3,9 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Methods;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceMethodService;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Parameters;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Fda;
-using FdaInterfaces = CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.FieldDeviceApplication.Parameter.Interfaces;
-using FdiInterfaces = CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.FieldDeviceInterface.Parameter.Interfaces;
-using CoDIA.Extension.Services.EDDOperationMode;
 using System.Drawing;
-using CoDIA.Extension.Services.MenuActions;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -2,6 +2,7 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
+using EDDDataTypes = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

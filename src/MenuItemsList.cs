@@ -4,8 +4,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes.MenuTags;
-using CoDIA.Extension.Interfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;

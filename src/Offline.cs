@@ -1,6 +1,5 @@
 using System.Drawing;
 
-using CoDIA.Infrastructure.Services;
 
 using CoDIA.Infrastructure;
 
@@ -10,11 +9,8 @@ using CoDIA;
 
 using CoDIA.Services;
 
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleBuilder.Interfaces;
 
-using CoDIA.Extension.Services.Interfaces;
 
-using CoDIA.Extension.Interfaces.Wrappers;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -26,11 +22,7 @@ using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 using CoDIA.BasicDataTypes;
 
-using CoDIA.Extension.Interfaces.Wrappers.DeviceApplicationModuleObjects;
 
-using ZenbeFen.Components.CoDIA.DeviceModelInterfaces;
-using ZenbeFen.Components.CoDIA.DeviceModelInterfaces.Helper;
-using CoDIA.Extension.Services.EDD.ProxyObjects;
 
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -1,13 +1,9 @@
 using System.Drawing;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Interfaces.ExtensionInterfaces;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Services.MLD;
-using CoDIA.Extension.Services.Scripting;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataTypeExtensions;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;

@@ -1,22 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Infrastructure.Expressions;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.Extension.EDDDataTypes.AxisScaling;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.Frequency;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.EDDDataTypes.PlotDefinition;
-	using CoDIA.Extension.EDDDataTypes.Time;
-	using CoDIA.Extension.EDDDataTypes.Unit;
-	using CoDIA.Extension.EDDDataTypes.Validation;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Units;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Variables.CommunicationAttributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Variables.PredefindedKeyValues;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Variables.Predefined;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	/// <summary>
 	/// Supplies the help panel for the batching-profile wizard. The "_3" on every parameter path

@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[1] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "AssignProcessVariableX", "43728684-8ba0-a579-5874-40706b7a9186", "Assign process variable", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[2] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "AssignProcessVariable_BatchProfile_OH", "9581b7b0-6d36-5f55-5942-2d550d40743a", "Select a process variable.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[3] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Assign process variableWizardEmptyLine", "", "\n*    *    *", "Assign process variableTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[4] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BatchUnit", "61698b21-262d-3223-f602-d7fc0a082d15", "Batch unit", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[5] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BatchUnit_OH", "aaa09294-9e8e-7a6d-9a72-6e50466fad82", "Select the unit.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[6] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Batch unitWizardEmptyLine", "", "\n*    *    *", "Batch unitTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[7] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "FillQuantity", "546e8b8a-9aa6-3223-f602-db0502111635", "Fill quantity", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[8] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "FillQuantity_OH", "bcc20ef5-0d1d-01cf-e76e-4c6444728a98", "Enter the fill quantity.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[9] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Fill quantityWizardEmptyLine", "", "\n*    *    *", "Fill quantityTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[10] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "MeasuringTimeDripQuantity", "c5e2f775-8f9a-9767-696b-53526c79a8a6", "Measuring time drip quantity", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[11] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "MeasuringTimeDripQuantity_OH", "3d355225-7076-8e58-5c66-501e03180cb5", "Specify the time period over which to measure the drip quantity after the valve shut-off time is reached.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[12] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Measuring time drip quantityWizardEmptyLine", "", "\n*    *    *", "Measuring time drip quantityTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[13] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "FixedCorrectionQuantity", "db728986-89a1-9b92-6553-51667c7e9277", "Fixed correction quantity", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[14] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "FixedCorrectionQuantity_OH", "35547c41-546d-805a-5d36-5d1e131d0feb", "Specify the drip correction quantity to deduct from the fill quantity to determine the valve shut-off time. \n\nThis setting only applies for the inital batch after comissioning the device or if the \"Drip measurement mode\" parameter is set to \"Off\". \n\nFor the initial batch after commissiong, if this parameter is set to \"0\", the drip correction quantity is set to 10% of the fill quantity (\"Fill quantity\" parameter).", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[15] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Fixed correction quantityWizardEmptyLine", "", "\n*    *    *", "Fixed correction quantityTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[16] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripMeasurementMode", "54738c93-8b9a-9791-6b4f-497264151225", "Drip measurement mode", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[17] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripMeasurementMode_OH", "0d41663a-3df3-20ea-08e2-c0cfacf0dae3", "Select the drip measurement mode. \n\nDrip is measured at the end of each batch and applied to calculate the drip corrrection quantity for the next following batch. Depending on the setting for the \"Drip correction mode\" parameter, the drip correction quantity is used to determine the shut-off time of the valve.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[18] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Drip measurement modeWizardEmptyLine", "", "\n*    *    *", "Drip measurement modeTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[19] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripCorrectionMode", "65727c84-9a96-a191-4471-3e73fe15082f", "Drip correction mode", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -355,7 +355,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[20] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripCorrectionMode_OH", "cfb903fd-dcfd-e0e3-eece-916a4a789e86", "Select the drip correction mode. The drip correction mode determines how the valve shut-off time is determined.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -372,7 +372,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[21] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Drip correction modeWizardEmptyLine", "", "\n*    *    *", "Drip correction modeTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -387,7 +387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[22] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripMedianFilter", "5769788f-6c96-9e97-5c74-d90efe151225", "Drip median filter", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -404,7 +404,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[23] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripMedianFilter_OH", "0e3a2c56-3d0e-cbda-f6ec-ccdb64e50b19", "Select the drip median filter depth, e.g. \"Median 5\" to determine the median drip quantity for the last 5 batches. The resulting value is used to determine the mean drip quantity as specified in the \"Average drip correction quantity\" parameter.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -421,7 +421,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[24] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Drip median filterWizardEmptyLine", "", "\n*    *    *", "Drip median filterTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -436,7 +436,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[25] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "AverageDripCorrectionQuantity", "cda5f7fe-00e4-1b95-6967-3a8664869478", "Average drip correction quantity", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -453,7 +453,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[26] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "AverageDripCorrectionQuantity_OH", "0f1f6a7b-654e-8a4c-4f1c-aae5a8f8fde8", "Enter the number of batches to use to determine the mean drip quantity (moving average). The result is the drip correction quantity for the next batch.\n\nThe averaging operation is performed by means of a proportional transmission behavior with first order delay (PT1 element). Before the calculation is performed, the drip quantities are processed by the drip median filter (\"Drip median filter\" parameter).\n\nUntil the data required is available after commissioning the device, the calculation is performed using the drip correction quantity set up for the initial batch.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -470,7 +470,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[27] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Average drip correction quantityWizardEmptyLine", "", "\n*    *    *", "Average drip correction quantityTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -485,7 +485,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[28] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BatchAveraging", "69658982-8d96-a08a-f602-d7fc0a082d01", "Batch averaging", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -502,7 +502,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[29] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BatchAveraging_OH", "9cba0003-fdf7-09e3-fbd5-b485397a9c8b", "Enter the number of batches to use in the calculation to determine the mean fill quantity-to-time ratio. ", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -519,7 +519,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[30] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Batch averagingWizardEmptyLine", "", "\n*    *    *", "Batch averagingTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[31] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "FlowRateAveraging", "67655897-8b9f-938a-6070-4308051c1721", "Flow rate averaging", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -551,7 +551,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[32] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "FlowRateAveraging_OH", "0e384631-e800-24be-cce6-d9c1a4f202ee", "Enter the time period over which to calculate the mean flow rate.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -568,7 +568,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[33] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Flow rate averagingWizardEmptyLine", "", "\n*    *    *", "Flow rate averagingTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -583,7 +583,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[34] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BatchStages", "67617e86-992d-3223-f602-d7fc0a082d13", "Batch stages", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -600,7 +600,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[35] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BatchStages_OH", "c2bb0ceb-e0dc-ab6b-6870-7a5e4059ad84", "Select the number of process stages.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -617,7 +617,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[36] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Batch stagesWizardEmptyLine", "", "\n*    *    *", "Batch stagesTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -632,7 +632,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[37] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "StageXStart_2", "46747893-9a8c-6423-f602-e810f60c2a18", "Stage 2 start", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -649,7 +649,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[38] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "StageTwoStart_OH", "bacaf9fe-06f3-b9b3-7983-67624e6d9da1", "Enter the start quantity for the opening of the second valve in % of the total fill quantity (\"Fill quantity\" parameter).\n\nExample:\nTotal fill quantity: 15 kg\nStage 2 start quantity: 3 kg = 20% of total fill quantity\nStage 2 stopp quantity: 12 kg = 80% of total fill quantity\n\nKey:\nv:     Flow velocity [m/s]\nt:      Time\nV1:   Valve 1 is open\nV2:   Valve 2 is open\n1:      Valve 1 opens: Filling starts (stage 1)\n2:      Valve 2 opens: Filling starts at 3 kg (stage 2)\n3:      Valve 2 closes: Filling stops at 12 kg (stage 2)\n4:      Valve 1 closes: Filling stops (stage 1)\nx:       Drip quantity is measured\n", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -666,7 +666,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[39] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Stage 2 startWizardEmptyLine", "", "\n*    *    *", "Stage 2 startTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -681,7 +681,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[40] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "StageXStop_2", "46748691-855f-3223-f602-e810f60c2a18", "Stage 2 stop", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -698,7 +698,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[41] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "StageTwoStop_OH", "bae6f5f1-dea9-975f-9a70-6d603d90a383", "Enter the stop quantity for the closing of the second valve in % of total fill quantity (\"Fill quantity\" parameter).", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -715,7 +715,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[42] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Stage 2 stopWizardEmptyLine", "", "\n*    *    *", "Stage 2 stopTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -730,7 +730,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[43] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BlowOutDelay", "67447c8d-87a6-3223-f602-d708051c1435", "Blowout delay", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -747,7 +747,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[44] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BlowoutDelay_OH", "e089f507-030d-07d2-dc6e-48674981a096", "If required, enter a delay before the blowout valve opens after the first valve has closed.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -764,7 +764,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[45] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Blowout delayWizardEmptyLine", "", "\n*    *    *", "Blowout delayTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -779,7 +779,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[46] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BlowOutDuration", "67448c93-87a1-9b92-6502-d708051c1435", "Blowout duration", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -796,7 +796,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[47] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "BlowoutDuration_OH", "dedb090e-b011-1ae4-fee7-ecd798abeb90", "Specify the blowout duration.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -813,7 +813,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[48] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Blowout durationWizardEmptyLine", "", "\n*    *    *", "Blowout durationTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -828,7 +828,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[49] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "MaximumBatchTime", "60427895-8995-868c-6467-e2fc0e0e3235", "Maximum batch time", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -845,7 +845,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[50] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "MaximumFillingTime_OH", "9ae0f300-e707-0dc5-eec9-ccd29bbbb26f", "Enter the maximum filling time. \n\nIf the maximum filling time elapses before the valve shut-off point is reached, the filling procedure is terminated and a diagnostic message is generated. Drip is not measured and no new drip correction quantity is calculated. The diagnostic message remains active until the next batch is started.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -862,7 +862,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[51] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Maximum batch timeWizardEmptyLine", "", "\n*    *    *", "Maximum batch timeTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -877,7 +877,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[52] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "MaximumFlowRate_", "60468390-9d7f-9397-5c61-e2fc0e0e3235", "Maximum flow rate", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -894,7 +894,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[53] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "MaximumFlowRate_OH", "cbe113cf-ec18-03ca-c2b8-7e64507baa4c", "Enter the maximum flow rate. If the maximum flow rate is exceeded, a diagnostic message is generated.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -911,7 +911,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[54] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Maximum flow rateWizardEmptyLine", "", "\n*    *    *", "Maximum flow rateTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -926,7 +926,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[55] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripCorrectionQuantity", "65727c84-9a96-a191-4877-3b7c737e7ca8", "Drip correction quantity", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           true,
           false,
           true,
@@ -943,7 +943,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[56] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "DripCorrectionQuantity_Settings_OH", "4d9a7649-5481-7a23-6648-5d4220647566", "Displays the drip correction quantity that will apply for the next batch, provided this is the profile currently in operation (\"Batch profile\" parameter). When switching to a different profile, this parameter stores the last drip correction quantity calculated for the profile.", "Wizard help text"),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,
@@ -960,7 +960,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       ItemsList[57] = new StringMenuListItem(
         0,
         new LocalizedString("DeviceModelResources", "Drip correction quantityWizardEmptyLine", "", "\n*    *    *", "Drip correction quantityTest "),
-        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
           false,
           false,
           false,

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using System.Drawing;
-	using global::CoDIA.Services.Interfaces;
 
 
 	using global::CoDIA.Infrastructure.Localization;

@@ -1,27 +1,26 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.Variable;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
     /// <summary>
     /// The Low flow cut off Menu
     /// </summary>
-    internal class Offline_LowFlowCutoff20_1666163503_1292773564_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Offline_LowFlowCutoff20_1666163503_1292773564_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         /// <summary>
         /// The menu holds no parameters of its own and only wraps one nested submenu.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Size 1 matches the single entry; both must change together.
             global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] retArr = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
             // The referenced submenu name differs from this class's own name, so it points to
             // another menu definition, not to itself.
-            retArr[0] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LowFlowCutoff20_1534154516_1666163503_1");
+            retArr[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LowFlowCutoff20_1534154516_1666163503_1");
             return retArr;
         }
     }

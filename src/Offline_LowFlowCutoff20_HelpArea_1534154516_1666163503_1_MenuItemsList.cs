@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Infrastructure.Localization;
     using System.Drawing;
-    using EDDDataTypes = CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using EDDDataTypes = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
     
     /// <summary>
@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             MenuListItem[] menuListItems = new MenuListItem[18];
             // The image is marked NotLinkedToDD and refers to its image object by name, so that
             // name must match the image instance data object exactly.
-            menuListItems[0] = new ImageMenuListItem(MenuListItemAttribute.None, MenuListItemAttribute.NotLinkedToDD, new CoDIA.BasicDataTypes.DataObjectReferenceValue("LowFlowCutoff20_1534154516_1666163503_1_FlowMonitoringSelector_Instance_1_Image"), false);
+            menuListItems[0] = new ImageMenuListItem(MenuListItemAttribute.None, MenuListItemAttribute.NotLinkedToDD, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LowFlowCutoff20_1534154516_1666163503_1_FlowMonitoringSelector_Instance_1_Image"), false);
             // The intro and the blank line after it use the shorter constructor with no parameter
             // list, so neither is tied to a parameter, unlike every entry from index 3 onward.
             menuListItems[1] = new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "LowFlowCutOff_Page_Docu_OH", "8e7bc0f5-abbe-e821-3488-ddb0b98b95b5", "Low flow cutoff prevents the detection of flow rates that drop below the specified low flow cutoff.", "Wizard help text"), new EDDDataTypes.Font(false, false, false, 100D, Color.Black, Color.Empty));

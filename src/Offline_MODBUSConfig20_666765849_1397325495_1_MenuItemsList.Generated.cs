@@ -1,5 +1,4 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-	using global::CoDIA.Services.Interfaces;
 
 
 	using global::CoDIA.Infrastructure.Localization;

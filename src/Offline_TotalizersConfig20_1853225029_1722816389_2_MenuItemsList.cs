@@ -1,11 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.Infrastructure.DataTypes;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Interfaces;
 
     /// <summary>
     /// <para>The class for getting the menu items list of the area Offline_TotalizersConfig20_1853225029_1722816389_2</para>

@@ -1,11 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.Infrastructure.DataTypes;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Interfaces;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+   using global::CoDIA.Extension.EDDDataTypes.ListItem;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
    
 	// Class that contains the MenuItemsList objects for all Online_BatchProfile5Chapter_1812130286_1744685140_1 items
 	internal class Online_BatchProfile5Chapter_1812130286_1744685140_1_MenuItemsList : IEDDMenuItemsListProvider

@@ -2,10 +2,7 @@ using System.Linq;
 using System.Drawing;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EnumFunction;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDScript;
-using CoDIA.Extension.Frameworks.EDDDataObjects.FunctionClasses;
 using CoDIA.Infrastructure.Localization;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 

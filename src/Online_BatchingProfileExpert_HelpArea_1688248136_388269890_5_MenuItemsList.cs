@@ -1,5 +1,4 @@
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using CoDIA.Infrastructure.Localization;
+   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+   using global::CoDIA.Extension.EDDDataTypes.ListItem;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::CoDIA.Infrastructure.Localization;
    
 	// Class that contains the MenuItemsList objects for all Online_DevicePage120_1726076928_2043447319_1 items
 	internal class Online_DevicePage120_1726076928_2043447319_1_MenuItemsList : IEDDMenuItemsListProvider

@@ -1,7 +1,5 @@
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Common;
-using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -3,6 +3,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 { 

@@ -1,10 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    using System.Drawing;
-   using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-   using CoDIA.Extension.EDDDataTypes.ListItem;
-   using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using CoDIA.Infrastructure.Localization;
+   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+   using global::CoDIA.Extension.EDDDataTypes.ListItem;
+   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::CoDIA.Infrastructure.Localization;
+   using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
    
 	// Class that contains the MenuItemsList objects for all Online_ModuleInfoSensor_HelpArea_1732055736_1987269479_1 items
 	internal class Online_ModuleInfoSensor_HelpArea_1732055736_1987269479_1_MenuItemsList : IEDDMenuItemsListProvider

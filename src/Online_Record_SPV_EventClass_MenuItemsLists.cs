@@ -140,4 +140,149 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             };
         }
     }
+    internal class Online_835_Record_SPV_EventClassFluidTempLow_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"835ProcessTemperatureTooLow", @"5f19232f-2633-0d1b-0af2-0cf103051f30", @"835Process temperature too low", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassFluidTempLow_1" }),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"AssignBehaviorOfDiagnosticNo835", @"64135424-5461-6c53-590c-1a5130248122", @"Change behavior of diagnostic event with diagnostic number 835  Process temperature too low ", @"no description available"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassFluidTempLow_1" })
+            };
+        }
+    }
+    internal class Online_842_Record_SPV_EventClassFlowMonitoring_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem(@"SPV_EventClassFlowMonitoring_1"),
+                new MenuMenuListItem(@"Online_842_Record_SPV_EventClassFlowMonitoring_Helparea_1")
+            };
+        }
+    }
+    internal class Online_842_Record_SPV_EventClassFlowMonitoring_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"842ProcessValueBelowLimit", @"e9152234-2603-1114-01f7-f20701fe47c0", @"842Process value below limit", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassFlowMonitoring_1" }),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"AssignBehaviorOfDiagnosticNo842_TT", @"a66c9451-9c66-c660-3547-273149547031", @"Change behavior of diagnostic event with diagnostic number 842  Process value below limit ", @"no description available"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassFlowMonitoring_1" })
+            };
+        }
+    }
+    internal class Online_862_Record_SPV_EventClassDensityMonitoring_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem(@"SPV_EventClassDensityMonitoring_1"),
+                new MenuMenuListItem(@"Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1")
+            };
+        }
+    }
+    internal class Online_862_Record_SPV_EventClassDensityMonitoring_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"862PartlyFilledPipe", @"fc202224-2511-151a-f680-95a0a49cd893", @"862Partly filled pipe", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassDensityMonitoring_1" }),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"AssignBehaviorOfDiagnosticNo862_TT", @"a094bce5-848d-47ac-5aa7-2930405f5851", @"Change behavior of diagnostic event with diagnostic number 862  Partly filled pipe ", @"no description available"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassDensityMonitoring_1" })
+            };
+        }
+    }
+    internal class Online_912_Record_SPV_EventClassFluidInhomogeneous_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem(@"SPV_EventClassFluidInhomogeneous_1"),
+                new MenuMenuListItem(@"Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1")
+            };
+        }
+    }
+    internal class Online_912_Record_SPV_EventClassFluidInhomogeneous_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"912MediumInhomogeneous", @"021c252c-3028-1213-f6ec-0f0699a5cc96", @"912Medium inhomogeneous", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassFluidInhomogeneous_1" })
+            };
+        }
+    }
+    internal class Online_913_Record_SPV_EventClassOscAmpLimit_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem(@"SPV_EventClassOscAmpLimit_1"),
+                new MenuMenuListItem(@"Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_1")
+            };
+        }
+    }
+    internal class Online_913_Record_SPV_EventClassOscAmpLimit_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"913MediumUnsuitable", @"02272b28-3522-0f11-f77d-999299a5cca2", @"913Medium unsuitable", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassOscAmpLimit_1" })
+            };
+        }
+    }
+    internal class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem(@"SPV_EventClassMeasTubeDampTooHigh_1"),
+                new MenuMenuListItem(@"Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1")
+            };
+        }
+    }
+    internal class Online_948_Record_SPV_EventClassMeasTubeDampTooHigh_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"948OscillationDampingTooHigh", @"6f85252d-0522-1a18-01ed-0fe5090c1418", @"948Oscillation damping too high", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassMeasTubeDampTooHigh_1" })
+            };
+        }
+    }
+    internal class Online_991_Record_SPV_EventClassMaximumFlowRate_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem(@"SPV_EventClassMaximumFlowRate_1"),
+                new MenuMenuListItem(@"Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1")
+            };
+        }
+    }
+    internal class Online_991_Record_SPV_EventClassMaximumFlowRate_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"991BatchProcessAborted", @"03171b32-3402-0f1c-03e6-fa079398afbf", @"991Batch process aborted", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassMaximumFlowRate_1" })
+            };
+        }
+    }
+    internal class Online_992_Record_SPV_EventClassBatchStart_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new ParameterMenuListItem(@"SPV_EventClassBatchStart_1"),
+                new MenuMenuListItem(@"Online_992_Record_SPV_EventClassBatchStart_Helparea_1")
+            };
+        }
+    }
+    internal class Online_992_Record_SPV_EventClassBatchStart_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"992BatchStartFailed", @"f4262a05-222a-1912-f572-95a29398b2c1", @"992Batch start failed", @"Event"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new string[] { @"Parameters.SPV_EventClassBatchStart_1" })
+            };
+        }
+    }
 }

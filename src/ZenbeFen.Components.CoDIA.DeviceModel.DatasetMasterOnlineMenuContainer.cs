@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.Services.Utilities;
     using System;
     
     

@@ -1,30 +1,77 @@
-// The start: does the host's part. It creates the device model's own classes and runs one job per
-// command; what it prints is computed by the device model and the framework stand-in.
+// The start: does the host's part. It creates the device model's own classes and runs the jobs
+// that its commands name; what it prints is computed by the device model and the framework
+// stand-in. Commands may follow one another in one run, e.g. `set A=1 get B`, so that a change
+// and its effect are seen on the same dataset. `--online` uses the online menu containers,
+// `--level N` the user level N (else the LocalUserLevel parameter's value).
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace Frame
 {
     public static class Program
     {
-        public static int Main(string[] args)
+        static readonly string[] Commands = { "identify", "get", "set", "enum", "menu", "wizard", "run", "ports" };
+        static bool online;
+        static int? level;
+        static DataObjectContainerBase model;
+
+        public static int Main(string[] arguments)
         {
-            if (args.Length == 0) return Usage();
-            switch (args[0])
+            var args = new List<string>(arguments);
+            online = args.Remove("--online");
+            int at = args.IndexOf("--level");
+            if (at >= 0 && at + 1 < args.Count) { level = int.Parse(args[at + 1]); args.RemoveRange(at, 2); }
+            if (args.Count == 0 || !Commands.Contains(args[0])) return Usage();
+            int status = 0;
+            for (int i = 0; i < args.Count;)
             {
-                case "identify": return Identify();
-                default: return Usage();
+                var command = args[i++];
+                var operands = new List<string>();
+                while (i < args.Count && !Commands.Contains(args[i])) operands.Add(args[i++]);
+                switch (command)
+                {
+                    case "identify": Identify(); break;
+                    case "ports": Ports(); break;
+                    case "menu": status |= Menu(operands.FirstOrDefault()); break;
+                    case "wizard": status |= Wizard(); break;
+                    default:
+                        foreach (var operand in operands)
+                            status |= command == "get" ? Get(operand) : command == "set" ? Set(operand) : command == "enum" ? Enum(operand) : Run(operand);
+                        break;
+                }
             }
+            return status;
         }
 
         static int Usage()
         {
-            Console.Error.WriteLine("usage: Frame.exe identify");
+            Console.Error.WriteLine("usage: Frame.exe [--online] [--level N] identify | get NAME... | set NAME=VALUE... | enum NAME | menu [NAME] | wizard | run NAME | ports");
             return 2;
         }
 
+        /// <summary>
+        /// The model the host opens: offline, the dataset (new Dataset()); online, the online menu
+        /// container, given the dataset's parameters.
+        /// </summary>
+        static DataObjectContainerBase Model()
+        {
+            if (model != null) return model;
+            var dataset = new Dataset();
+            model = online ? CDIOnlineModelBase.Create<DatasetMasterOnlineMenuContainer>(dataset.Parameters) : dataset.Model;
+            return model;
+        }
+
+        static int UserLevel() => level ?? Convert.ToInt32((Model().Resolve("Parameters.LocalUserLevel") as EDDDataObject)?.ValueObject ?? int.MaxValue);
+
         /// <summary>J1: what the host reads from the identity classes.</summary>
-        static int Identify()
+        static void Identify()
         {
             Console.WriteLine("ScanningInfo: " + new ScanningInfo());
             Console.WriteLine("SupportedLanguages: " + new SupportedLanguagesAsString());
@@ -34,7 +81,108 @@ namespace Frame
             Console.WriteLine("Classification: " + new ClassificationAsString());
             Console.WriteLine("NameMappingFile: " + new NameMappingFile());
             Console.WriteLine("ModuleVersion: " + VersionInfo.ModuleVersion);
+        }
+
+        static EDDDataObject Find(string name)
+        {
+            var found = Model().Resolve(name.Contains(".") ? name : "Parameters." + name) as EDDDataObject;
+            if (found == null) Console.WriteLine(name + ": no such parameter");
+            return found;
+        }
+
+        /// <summary>J2, J5: value, label, unit, range, help and flags of a parameter.</summary>
+        static int Get(string name)
+        {
+            var o = Find(name);
+            if (o == null) return 1;
+            Console.WriteLine(name + " = " + o.FormatValue() + (o.Unit != null ? " " + o.Unit : ""));
+            Console.WriteLine("  label: " + o.Label);
+            var min = o.GetType().GetProperty("Min");
+            if (min != null) Console.WriteLine("  range: " + min.GetValue(o) + " .. " + o.GetType().GetProperty("Max").GetValue(o));
+            if (o.Help != null) Console.WriteLine("  help: " + o.Help);
+            Console.WriteLine("  " + (o.IsVisible ? "visible" : "hidden") + ", " + (o.IsNotApplicable ? "not applicable" : "applicable")
+                + ", " + (o.IsDeviceWritable ? "writable" : "read-only"));
             return 0;
+        }
+
+        /// <summary>J3, J6: an edit, taken or refused with the reason.</summary>
+        static int Set(string assignment)
+        {
+            int at = assignment.IndexOf('=');
+            var o = at > 0 ? Find(assignment.Substring(0, at)) : null;
+            if (o == null) return 1;
+            var reason = o.SetValue(assignment.Substring(at + 1));
+            Console.WriteLine(reason == null ? assignment.Substring(0, at) + " := " + o.FormatValue() : assignment.Substring(0, at) + " refused: " + reason);
+            return reason == null ? 0 : 1;
+        }
+
+        /// <summary>J4: the items of a parameter's list and the current one.</summary>
+        static int Enum(string name)
+        {
+            var o = Find(name);
+            var items = o?.GetType().GetProperty("Items")?.GetValue(o) as IEnumerable<IEnumListItem>;
+            if (items == null) { Console.WriteLine(name + ": not an enumeration"); return 1; }
+            var current = Convert.ToUInt32(o.ValueObject);
+            bool bits = o.GetType().GetProperty("Items").PropertyType.Name.StartsWith("Bit");
+            foreach (var item in items)
+            {
+                bool isCurrent = bits ? (current & item.Value) == item.Value && item.Value != 0 : current == item.Value;
+                Console.WriteLine((isCurrent ? "* " : "  ") + item.Value + " " + item.Description);
+            }
+            return 0;
+        }
+
+        /// <summary>J7, J8, J11: a menu's entries, resolved; the root when no name is given.</summary>
+        static int Menu(string name)
+        {
+            var menu = name == null ? EDDMenuDataObject.EntryRoot(Model()) : EDDMenuDataObject.Named(Model(), name);
+            if (menu == null) { Console.WriteLine((name ?? "root") + ": no such menu"); return 1; }
+            Console.WriteLine(menu.Tag + " \"" + menu.Label + "\" (user level " + UserLevel() + ")");
+            var items = menu.GetItems(UserLevel());
+            foreach (var item in items) Console.WriteLine("  " + item);
+            return items.Any(i => i.Error != null) ? 1 : 0;
+        }
+
+        /// <summary>J12: the commissioning wizard's pages, in the order its sequence gives.</summary>
+        static int Wizard()
+        {
+            var menu = EDDMenuDataObject.Wizards(Model()).FirstOrDefault(m => m.Tag.Contains("Commissioning20"));
+            if (menu == null) { Console.WriteLine("no commissioning wizard"); return 1; }
+            var wizard = menu.GetWizard();
+            wizard.UserLevel = UserLevel();
+            Console.WriteLine(menu.Tag + " \"" + menu.Label + "\"");
+            for (var page = wizard.Start(); page != null; page = wizard.Next())
+                Console.WriteLine("  page " + page);
+            return 0;
+        }
+
+        /// <summary>J13: a method button: a jump to a menu opens it; a module is reported by name.</summary>
+        static int Run(string name)
+        {
+            var method = Model().Resolve(name.Contains(".") ? name : "Parameters." + name) as EDDMethodDataObject;
+            if (method == null) { Console.WriteLine(name + ": no such method"); return 1; }
+            var result = method.Run();
+            Console.WriteLine(name + ": " + result);
+            return result.Menu != null ? Menu(result.Menu.Tag) : result.Error != null ? 1 : 0;
+        }
+
+        /// <summary>J14: the ports the host registers, and FDAPort activated for an online session.</summary>
+        static void Ports()
+        {
+            foreach (var type in new[] { typeof(FDAPort), typeof(PreventShutdownPort) })
+            {
+                var port = PortBase.Register(type);
+                Console.WriteLine(type.Name + ": " + port.Definition.Id + " \"" + port.Definition.Name + "\"");
+                foreach (var service in port.ProvidedServices) Console.WriteLine("  provides " + service.Server.Name + " / " + service.Client.Name);
+                foreach (var service in port.RequiredServices) Console.WriteLine("  requires " + service.Service.Name + " from " + service.Owner + "/" + service.Port + " (" + service.Role + ")");
+                if (port is ExtendedCommunicationPortBase)
+                {
+                    port.Activate();
+                    Console.WriteLine("  online: active " + port.IsActive);
+                    port.Deactivate();
+                    Console.WriteLine("  offline: active " + port.IsActive);
+                }
+            }
         }
     }
 }

@@ -390,6 +390,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public string Path { get; }
         public UserLevelValidityAttribute(int level) : this(level, null) { }
         public UserLevelValidityAttribute(int level, string path) { Level = level; Path = path; }
+        public UserLevelValidityAttribute(uint level, string path) : this((int)level, path) { }
         public UserLevelValidityAttribute(UserLevelEnum.ApplicabilityLevel level) : this((int)level) { }
     }
 
@@ -517,4 +518,24 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public string Menu { get; }
         public JumpToMenuAttribute(string menu) { Menu = menu; }
     }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects
+{
+    /// <summary>The EDD type version a generated class follows.</summary>
+    public enum EDDType
+    {
+        TypeVersion10,
+    }
+
+    /// <summary>Marks a generated part of a class with its EDD type version.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class EDDPropertyAttribute : Attribute
+    {
+        public EDDType TypeVersion { get; set; }
+    }
+
+    /// <summary>Marks a container whose objects hold no references back up the tree.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class NonCyclicObjectAttribute : Attribute { }
 }

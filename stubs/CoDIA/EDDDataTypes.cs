@@ -88,6 +88,7 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
         public double Size { get; }
         public Color Foreground { get; }
         public Color Background { get; }
+        public Font(bool bold, bool italic, bool underline, double size, Color foreground) : this(bold, italic, underline, size, foreground, Color.Empty) { }
         public Font(bool bold, bool italic, bool underline, double size, Color foreground, Color background)
         {
             Bold = bold; Italic = italic; Underline = underline; Size = size; Foreground = foreground; Background = background;

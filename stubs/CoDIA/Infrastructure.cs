@@ -17,7 +17,7 @@ namespace CoDIA.Infrastructure.Localization
         public LocalizedString(string resourceFile, string key, string id, string defaultText, string description)
             : this(resourceFile, key, id, defaultText, description, new object[0]) { }
 
-        public LocalizedString(string resourceFile, string key, string id, string defaultText, string description, object[] arguments)
+        public LocalizedString(string resourceFile, string key, string id, string defaultText, string description, params object[] arguments)
         {
             ResourceFile = resourceFile; Key = key; Id = id; DefaultText = defaultText; Description = description;
             Arguments = arguments ?? new object[0];

@@ -29,19 +29,30 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public MethodMenuListItem(string method, int width, int height) : this(method) { Width = width; Height = height; }
     }
 
-    /// <summary>A text in a menu, such as help; it may name the parameters it describes.</summary>
+    /// <summary>
+    /// A text in a menu, such as help; it may name the parameters it describes. The first
+    /// argument is its style, written as a number, an alignment, a level of detail or an item type.
+    /// </summary>
     public class StringMenuListItem : MenuListItem
     {
+        public enum ItemType { MultiRowLabel }
+        public enum MenuType { DescriptionAndValue }
+
+        public object Style { get; }
         public LocalizedString Text { get; }
         public Font Font { get; }
         public bool Visible { get; }
         public string[] Parameters { get; }
-        public StringMenuListItem(int style, LocalizedString text, Font font) : this(style, text, font, true, new string[0]) { }
-        public StringMenuListItem(int style, LocalizedString text, Font font, bool visible, string[] parameters)
+        public StringMenuListItem(object style, LocalizedString text, Font font) : this(style, text, font, true) { }
+        public StringMenuListItem(object style, LocalizedString text, Font font, bool visible, params string[] firstItemIDs)
         {
-            Text = text; Font = font; Visible = visible; Parameters = parameters ?? new string[0];
+            Style = style; Text = text; Font = font; Visible = visible; Parameters = firstItemIDs ?? new string[0];
         }
     }
+
+    public enum Alignment { Left }
+
+    public enum LevelOfDetail { Level0 }
 }
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects

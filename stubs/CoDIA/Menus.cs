@@ -94,19 +94,15 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     /// <summary>An image in a menu: it names an image data object of the model.</summary>
     public class ImageMenuListItem : MenuListItem
     {
-        public int Style { get; }
+        public object Style { get; }
         public MenuListItemAttribute Attribute { get; }
         public DataObjectReferenceValue Image { get; }
         public bool Flag { get; }
 
-        public ImageMenuListItem(int style, MenuListItemAttribute attribute, DataObjectReferenceValue image, bool flag)
+        public ImageMenuListItem(object style, MenuListItemAttribute attribute, DataObjectReferenceValue image, bool flag)
         {
             Style = style; Attribute = attribute; Image = image; Flag = flag; Reference = image?.Reference;
         }
-
-        /// <summary>The form whose first argument is a zero of another type ((UInt64)0, MenuListItemAttribute.None).</summary>
-        public ImageMenuListItem(MenuListItemAttribute style, MenuListItemAttribute attribute, DataObjectReferenceValue image, bool flag)
-            : this((int)style, attribute, image, flag) { }
     }
 }
 

@@ -1,10 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 	public partial class DatasetParameterContainer
 	{
+		/// <summary>The resource file of the texts that the attribute lists name.</summary>
+		static string GetResourcesString_DeviceModelResources()
+		{
+			return "DeviceModelResources";
+		}
+
 		/// <summary>
 		/// Stage 2 start of batch profile 6, as profiles 1 to 5 declare it, at the sixth place of
 		/// its CDI index.
