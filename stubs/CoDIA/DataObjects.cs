@@ -93,13 +93,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         readonly Dictionary<string, DataObjectBase> _children = new Dictionary<string, DataObjectBase>();
         readonly Dictionary<string, DataObjectContainerBase[]> _arrays = new Dictionary<string, DataObjectContainerBase[]>();
         public int ArrayIndex { get; internal set; } = -1;
+        [ThreadStatic] static int _creatingElements;
 
         public DataObjectContainerBase() : this(null) { }
 
         public DataObjectContainerBase(AttributesProvider attributes) : base(attributes)
         {
             Adopt();
-            DependencyEngine.Start(this);
+            // An array's elements start with the container that holds them.
+            if (_creatingElements == 0) DependencyEngine.Start(this);
         }
 
         void Adopt()
@@ -111,8 +113,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 if (arrayAttribute != null && field.FieldType.IsArray && value == null)
                 {
                     var array = Array.CreateInstance(field.FieldType.GetElementType(), arrayAttribute.Count);
-                    for (int i = 0; i < arrayAttribute.Count; i++)
-                        array.SetValue(Activator.CreateInstance(field.FieldType.GetElementType()), i);
+                    _creatingElements++;
+                    try
+                    {
+                        for (int i = 0; i < arrayAttribute.Count; i++)
+                            array.SetValue(Activator.CreateInstance(field.FieldType.GetElementType()), i);
+                    }
+                    finally { _creatingElements--; }
                     field.SetValue(this, array);
                     value = array;
                 }
