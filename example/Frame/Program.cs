@@ -100,6 +100,7 @@ namespace Frame
             var min = o.GetType().GetProperty("Min");
             if (min != null) Console.WriteLine("  range: " + min.GetValue(o) + " .. " + o.GetType().GetProperty("Max").GetValue(o));
             if (o.Help != null) Console.WriteLine("  help: " + o.Help);
+            if (o.GetType().GetMethod("GetCurrentItem")?.Invoke(o, null) is EnumListItem { Help: { } itemHelp }) Console.WriteLine("  item help: " + itemHelp);
             Console.WriteLine("  " + (o.IsVisible ? "visible" : "hidden") + ", " + (o.IsNotApplicable ? "not applicable" : "applicable")
                 + ", " + (o.IsDeviceWritable ? "writable" : "read-only"));
             return 0;

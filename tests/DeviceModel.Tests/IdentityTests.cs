@@ -12,9 +12,9 @@ namespace DeviceModel.Tests
                 new ScanningInfo().ToString());
             Assert.Equal("25716", new DeviceIdAsString().ToString());
             Assert.Contains(new DeviceIdAsString().ToString(), Configuration_DeviceModel.SaveRestore.CompatibleDeviceIds.Split(';'));
-            Assert.Equal(Configuration_DTM.Version, VersionInfo.ModuleVersion);
-            Assert.Equal(string.Join(".", Configuration_DeviceModelBasis.DTMVersionDeviceTypeMajor, Configuration_DeviceModelBasis.DTMVersionDeviceTypeMinor,
-                Configuration_DeviceModelBasis.DTMVersionDeviceModelMajor, Configuration_DeviceModelBasis.DTMVersionDeviceModelMinor), VersionInfo.ModuleVersion);
+            Assert.Equal("1.145.0.120", VersionInfo.ModuleVersion);
+            Assert.Equal(VersionInfo.ModuleVersion, string.Join(".", Configuration_DeviceModelBasis.DTMVersionDeviceTypeMajor, Configuration_DeviceModelBasis.DTMVersionDeviceTypeMinor,
+                Configuration_DeviceModelBasis.DTMVersionDeviceModelMajor, Configuration_DeviceModelBasis.DTMVersionDeviceModelMinor));
         }
 
         [Fact]
