@@ -4,9 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System.Collections.Generic;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Infrastructure;
     using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>

@@ -1,12 +1,7 @@
-using CoDIA.Infrastructure;
-using CoDIA.Extension.Services;
-using CoDIA.Services;
 
 
 
 
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 

@@ -1,5 +1,4 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     #region OFFLINE CONTAINER DEFINITIONS

@@ -1,4 +1,3 @@
-using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.Extension.EDDDataTypes;

@@ -5,16 +5,10 @@ using System.Drawing.Design;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Services;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

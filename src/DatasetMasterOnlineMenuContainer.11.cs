@@ -11,7 +11,6 @@ using CoDIA.Extension.Services;
 
 using CoDIA.Extension.EDDDataTypes;
 
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
@@ -20,7 +19,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,10 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using global::CoDIA.Extension.Frameworks.DataObjects;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using MyDataSetCodeGenAPI = global::CoDIA.Extension.EDDDataTypes;
 	
 	
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase

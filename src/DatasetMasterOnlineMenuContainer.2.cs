@@ -1,17 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.Infrastructure;
-    using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Services;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 	#region Definition
 

@@ -1,5 +1,4 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-    using CoDIA = global::CoDIA;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -1,12 +1,7 @@
-using CoDIA;
-using CoDIA.Infrastructure;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using EDD = CoDIA.Extension.EDDDataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel

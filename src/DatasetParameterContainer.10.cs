@@ -1,6 +1,4 @@
 using System;
-using CoDIA.Infrastructure;
-using CoDIA.Services;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

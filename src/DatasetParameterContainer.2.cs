@@ -1,4 +1,3 @@
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -10,11 +9,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using CoDIA.Services;
-using CoDIA.Extension.Services;
-using CoDIA.Extension.EDDDataTypes;
 using CoDIA.BasicDataTypes;
 using System.Reflection;using System.Xml;using System.Xml.Serialization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,6 +1,5 @@
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Rules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

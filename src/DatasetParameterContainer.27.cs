@@ -1,4 +1,3 @@
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -12,7 +11,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using DataObjectDecoratorAttributeBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;
 using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 using ConstraintAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute;
-using ConstraintRule = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintRule;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

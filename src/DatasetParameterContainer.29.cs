@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

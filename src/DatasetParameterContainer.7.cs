@@ -1,4 +1,3 @@
-using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 
@@ -10,7 +9,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Rules;
 
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects;

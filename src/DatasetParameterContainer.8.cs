@@ -1,8 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;
-    using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;

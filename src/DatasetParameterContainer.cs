@@ -1,6 +1,3 @@
-using CoDIA.Frameworks;
-using CoDIA.Extension.Frameworks;
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;

@@ -1,5 +1,4 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using Attributes = global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using EDDAttributes = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
     

@@ -3,7 +3,6 @@
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	
@@ -12,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 	
 		
  public partial class DatasetSessionOnlineMenuContainer : CDIOnlineSessionBase

@@ -1,6 +1,5 @@
 using System;
 
-using CoDIA.Infrastructure;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

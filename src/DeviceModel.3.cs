@@ -1,10 +1,6 @@
 using System.Drawing;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>

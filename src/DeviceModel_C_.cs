@@ -1,8 +1,4 @@
-using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Services;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Drawing;

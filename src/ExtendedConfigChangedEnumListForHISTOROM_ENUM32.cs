@@ -1,7 +1,5 @@
 using System;
 
-using CoDIA.BasicDataTypes;
-using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -1,5 +1,4 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Infrastructure;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Infrastructure.Localization;

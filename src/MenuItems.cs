@@ -1,7 +1,5 @@
-using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
 using CoDIA.Infrastructure.Localization;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;

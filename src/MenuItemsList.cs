@@ -2,11 +2,7 @@ using System.Linq;
 using System.Drawing;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.BasicDataTypes;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 #pragma warning disable 1591

@@ -1,26 +1,20 @@
 using System.Drawing;
 
 
-using CoDIA.Infrastructure;
 
 using CoDIA.Infrastructure.Localization;
 
-using CoDIA;
 
-using CoDIA.Services;
 
 
 
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.Extension.EDDDataTypes.ListItem;
 
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
-using CoDIA.BasicDataTypes;
 
 
 

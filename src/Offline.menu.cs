@@ -4,7 +4,6 @@ using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -3,9 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using System.Drawing;
-    using global::CoDIA.Extension.Frameworks.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>

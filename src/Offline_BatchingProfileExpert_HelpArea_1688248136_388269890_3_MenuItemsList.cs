@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Infrastructure.Localization;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -1,14 +1,9 @@
-using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Localization;
 
-using CoDIA.Extension.EDDDataTypes;
 
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

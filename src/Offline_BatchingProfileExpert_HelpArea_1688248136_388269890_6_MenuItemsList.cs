@@ -2,7 +2,6 @@ using System.Drawing;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

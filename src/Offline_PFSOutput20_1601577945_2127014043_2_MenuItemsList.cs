@@ -1,10 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Infrastructure.Localization;
     /// <summary>
     /// The PFS output Menu

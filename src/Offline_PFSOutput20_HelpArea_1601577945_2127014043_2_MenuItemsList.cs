@@ -3,11 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     using System;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Infrastructure.Localization;
-    using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
     
     

@@ -1,7 +1,5 @@
 using System.Drawing;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Infrastructure.Localization;
-    using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
    using global::CoDIA.Extension.EDDDataTypes.ListItem;
    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
    

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
    using System.Drawing;
-   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
    using global::CoDIA.Extension.EDDDataTypes.ListItem;
    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
    using global::CoDIA.Infrastructure.Localization;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Drawing;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;

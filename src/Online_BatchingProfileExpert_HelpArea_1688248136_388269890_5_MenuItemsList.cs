@@ -1,11 +1,6 @@
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Services;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
 using CoDIA.BasicDataTypes;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;

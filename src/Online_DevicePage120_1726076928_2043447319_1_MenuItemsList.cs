@@ -1,9 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
    using global::CoDIA.Extension.EDDDataTypes.ListItem;
    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using global::CoDIA.Infrastructure.Localization;
    
 	// Class that contains the MenuItemsList objects for all Online_DevicePage120_1726076928_2043447319_1 items
 	internal class Online_DevicePage120_1726076928_2043447319_1_MenuItemsList : IEDDMenuItemsListProvider

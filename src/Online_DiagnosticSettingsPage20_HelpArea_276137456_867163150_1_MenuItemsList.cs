@@ -1,7 +1,6 @@
 using System;
 
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

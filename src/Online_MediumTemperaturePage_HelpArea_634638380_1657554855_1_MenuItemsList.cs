@@ -1,7 +1,6 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
 using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 

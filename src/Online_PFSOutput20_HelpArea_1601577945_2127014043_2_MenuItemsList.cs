@@ -1,16 +1,7 @@
 using System.Drawing;
-using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Services;
-using CoDIA.Extension;
-using CoDIA.Extension.Services;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,9 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-   using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
    using global::CoDIA.Extension.EDDDataTypes.ListItem;
    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using global::CoDIA.Infrastructure.Localization;
    
 	// Class that contains the MenuItemsList objects for all Online_Record_ENPDeviceOrderCodeAPS_1688294657_1726076928_1 items
 	internal class Online_Record_ENPDeviceOrderCodeAPS_1688294657_1726076928_1_MenuItemsList : IEDDMenuItemsListProvider

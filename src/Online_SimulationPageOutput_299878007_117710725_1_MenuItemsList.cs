@@ -1,7 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using global::CoDIA.Infrastructure.Localization;
-	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

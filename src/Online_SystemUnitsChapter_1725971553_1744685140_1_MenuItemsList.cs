@@ -3,10 +3,8 @@
 /// </summary>
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// System units page listing six unit parameters in a fixed order, followed by a link to its

@@ -1,7 +1,4 @@
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 #region AUTO_GENERATED_REGION_IDENTIFIER

@@ -3,10 +3,8 @@
 /// </summary>
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Supplies the totalizer configuration menu, which holds only a link to the totalizers

@@ -7,7 +7,6 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 using CoDIA.Infrastructure.Localization;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {

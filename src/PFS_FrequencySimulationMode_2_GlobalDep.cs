@@ -3,10 +3,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

@@ -1,14 +1,10 @@
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure;
 using System.Drawing;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using EDDDataTypes = CoDIA.Extension.EDDDataTypes;
 [assembly: AssemblyTitle("DeviceModel")]
 [assembly: AssemblyDescription("EDD: DeviceModel")]
 [assembly: AssemblyProduct(@"DeviceModel")]

@@ -1,10 +1,5 @@
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Services.Application.Communication.TransactionManagementService;
-using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
-using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
-using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.BasicDataTypes.Common.Implementation;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;

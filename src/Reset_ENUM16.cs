@@ -1,10 +1,8 @@
-using CoDIA.Extension.EDDDataTypes;  
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 
 using CoDIA.Infrastructure.Localization;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel {

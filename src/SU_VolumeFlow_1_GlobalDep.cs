@@ -1,9 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using global::CoDIA.Infrastructure.Logging;
-	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 	/// <summary>

@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-    using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
