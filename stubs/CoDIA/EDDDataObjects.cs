@@ -43,15 +43,20 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>A user's edit: parsed and checked; refused with the reason, else taken.</summary>
         public string SetValue(string text)
         {
-            object value;
-            try { value = Parse(text); }
+            var reason = TryParse(text, out var value) ?? Check(value);
+            if (reason == null) ValueObject = value;
+            return reason;
+        }
+
+        /// <summary>Parses a text: null, else the reason it is not a value of this object's type.</summary>
+        public string TryParse(string text, out object value)
+        {
+            value = null;
+            try { value = Parse(text); return null; }
             catch (Exception e) when (e is FormatException || e is OverflowException || e is InvalidCastException)
             {
                 return "'" + text + "' is not a value of type " + ValueType.Name;
             }
-            var reason = Check(value);
-            if (reason == null) ValueObject = value;
-            return reason;
         }
 
         public virtual string FormatValue() => Convert.ToString(ValueObject, CultureInfo.InvariantCulture);
