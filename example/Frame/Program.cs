@@ -2,7 +2,9 @@
 // that its commands name; what it prints is computed by the device model and the framework
 // stand-in. Commands may follow one another in one run, e.g. `set A=1 get B`, so that a change
 // and its effect are seen on the same dataset. `--online` uses the online menu containers,
-// `--level N` the user level N (else the LocalUserLevel parameter's value).
+// `--level N` the user level N (else the LocalUserLevel parameter's value). `online …` reads and
+// writes the device stand-in through the online container, which is made, with its device, before
+// the other commands run, so that offline edits do not reach the device.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,10 +19,12 @@ namespace Frame
 {
     public static class Program
     {
-        static readonly string[] Commands = { "identify", "get", "set", "enum", "menu", "wizard", "run", "ports" };
+        static readonly string[] Commands = { "identify", "get", "set", "enum", "menu", "wizard", "run", "ports", "online" };
         static bool online;
         static int? level;
         static DataObjectContainerBase model;
+        static Dataset dataset;
+        static CDIOnlineModelBase onlineModel;
 
         public static int Main(string[] arguments)
         {
@@ -29,6 +33,7 @@ namespace Frame
             int at = args.IndexOf("--level");
             if (at >= 0 && at + 1 < args.Count) { level = int.Parse(args[at + 1]); args.RemoveRange(at, 2); }
             if (args.Count == 0 || !Commands.Contains(args[0])) return Usage();
+            if (args.Contains("online")) Online();
             int status = 0;
             for (int i = 0; i < args.Count;)
             {
@@ -41,6 +46,7 @@ namespace Frame
                     case "ports": Ports(); break;
                     case "menu": status |= Menu(operands.FirstOrDefault()); break;
                     case "wizard": status |= Wizard(); break;
+                    case "online": status |= operands.Count == 0 ? Usage() : OnlineCommand(operands[0], operands.Skip(1).ToList()); break;
                     default:
                         foreach (var operand in operands)
                             status |= command == "get" ? Get(operand) : command == "set" ? Set(operand) : command == "enum" ? Enum(operand) : Run(operand);
@@ -52,7 +58,8 @@ namespace Frame
 
         static int Usage()
         {
-            Console.Error.WriteLine("usage: Frame.exe [--online] [--level N] identify | get NAME... | set NAME=VALUE... | enum NAME | menu [NAME] | wizard | run NAME | ports");
+            Console.Error.WriteLine("usage: Frame.exe [--online] [--level N] identify | get NAME... | set NAME=VALUE... | enum NAME | menu [NAME] | wizard | run NAME | ports"
+                + " | online read NAME... | online write NAME=VALUE... | online device NAME=VALUE... | online upload | online download");
             return 2;
         }
 
@@ -63,7 +70,7 @@ namespace Frame
         static DataObjectContainerBase Model()
         {
             if (model != null) return model;
-            var dataset = new Dataset();
+            dataset = new Dataset();
             model = online ? CDIOnlineModelBase.Create<DatasetMasterOnlineMenuContainer>(dataset.Parameters) : dataset.Model;
             return model;
         }
@@ -164,6 +171,67 @@ namespace Frame
             var result = method.Run();
             Console.WriteLine(name + ": " + result);
             return result.Menu != null ? Menu(result.Menu.Tag) : result.Error != null ? 1 : 0;
+        }
+
+        /// <summary>The online container the host opens on the dataset's parameters, with its device.</summary>
+        static CDIOnlineModelBase Online() => onlineModel = onlineModel ?? Model() as CDIOnlineModelBase
+            ?? CDIOnlineModelBase.Create<DatasetMasterOnlineMenuContainer>(dataset.Parameters);
+
+        /// <summary>
+        /// J9, J10: reads and writes on the device stand-in, upload and download; `device` sets
+        /// values on the device itself (a device that differs from the defaults). FDAPort is active
+        /// meanwhile, as when the host goes online.
+        /// </summary>
+        static int OnlineCommand(string command, List<string> operands)
+        {
+            var port = PortBase.Register(typeof(FDAPort));
+            port.Activate();
+            try
+            {
+                var online = Online();
+                switch (command)
+                {
+                    case "upload": return Print("upload", online.Upload());
+                    case "download": return Print("download", online.Download(dataset.Model));
+                    case "read": case "write": case "device":
+                        int status = 0;
+                        foreach (var operand in operands)
+                        {
+                            int at = operand.IndexOf('=');
+                            var name = command == "read" ? operand : at > 0 ? operand.Substring(0, at) : null;
+                            var o = name == null ? null : Find(name);
+                            if (o == null) { status = 1; continue; }
+                            var held = o.FormatValue();
+                            var reason = command == "read" ? online.Read(o)
+                                : command == "write" ? online.Write(o, operand.Substring(at + 1))
+                                : o.TryParse(operand.Substring(at + 1), out var value) ?? Store(online.Device, o, value);
+                            if (reason == null && command == "write") reason = online.Read(o);
+                            Console.WriteLine(reason != null ? name + " refused: " + reason
+                                : command == "device" ? name + " on the device := " + operand.Substring(at + 1)
+                                : name + (command == "read" ? " = " : " := ") + o.FormatValue() + (o.Unit != null ? " " + o.Unit : "")
+                                  + (command == "read" ? " (from the device; the dataset held " + held + ")" : " (read back)"));
+                            status |= reason == null ? 0 : 1;
+                        }
+                        return status;
+                    default: return Usage();
+                }
+            }
+            finally { port.Deactivate(); }
+        }
+
+        static string Store(CDIDevice device, EDDDataObject o, object value)
+        {
+            var address = CDIDevice.AddressOf(o, true) ?? CDIDevice.AddressOf(o, false);
+            if (address == null) return "has no CDI address";
+            device.Store(address, value);
+            return null;
+        }
+
+        static int Print(string what, TransferResult result)
+        {
+            Console.WriteLine(what + (result.Menus.Count > 0 ? " via " + string.Join(" > ", result.Menus.Take(what == "download" ? 2 : 1)) : "") + ": " + result);
+            foreach (var refused in result.Refused) Console.WriteLine("  refused " + refused.Key + ": " + refused.Value);
+            return result.Error == null ? 0 : 1;
         }
 
         /// <summary>J14: the ports the host registers, and FDAPort activated for an online session.</summary>
