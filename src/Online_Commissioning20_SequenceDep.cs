@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// of the profile chosen in BATCH_BatchProfileSelector_1 (profile N = 1660 + N,
     /// BatchProfile_ENUM16). STD_FieldbusType_1 decides nothing that src/ shows.
     /// </summary>
-    public class Online_Commissioning20_1744685140_1092332682_1_SequenceDep : AttributeDependency
+    public class Online_Commissioning20_1744685140_1092332682_1_SequenceDep : AttributeDependency, ISequenceDependency
     {
         static readonly string[] ProfileChapters =
         {

@@ -22,7 +22,7 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.EDDDataTypes
 {
-    /// <summary>The style of a menu. Numbers written as casts ((EnumMenuStyle)2) are members by place.</summary>
+    /// <summary>The style of a menu.</summary>
     public enum EnumMenuStyle
     {
         Common, Tree, Menu, Window, Dialog, Page, Group, Table, Wizard, Chapter,
@@ -150,10 +150,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     }
 
     /// <summary>
-    /// Names the provider of a menu's items whose entries a dependency enables and shows (entry i
-    /// of the provider's list). The arrays are the declared first states; they are kept on the
-    /// menu (DeclaredEnabled, DeclaredVisible) and hide or disable nothing: an entry is hidden or
-    /// disabled only when the menu's dependency says so (SetItemVisible, SetItemEnabled). The form
+    /// Names the provider of a menu's items whose entries a dependency may change. The arrays are
+    /// the entries' declared enabled and visible states; they hide or disable nothing. The form
     /// with a container name ties the list to the sequence (wizard) container of that name.
     /// </summary>
     public class DynamicEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase
@@ -172,8 +170,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         {
             if (!(dataObject is EDDMenuDataObject menu)) return;
             menu.ProviderType = ProviderType;
-            menu.DeclaredEnabled = (bool[])EnabledValues?.Clone();
-            menu.DeclaredVisible = (bool[])VisibleValues?.Clone();
         }
     }
 
@@ -275,8 +271,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
     /// <summary>
     /// A wizard's sequence dependency: the names of the wizard's pages in the order they are walked,
-    /// as its last calculation left them. A sequence class that does not implement it is read
-    /// through its public string[] property Sequence.
+    /// as its last calculation left them.
     /// </summary>
     public interface ISequenceDependency
     {
@@ -302,8 +297,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public string Text { get; internal set; }
         /// <summary>Why the entry could not be resolved, or null.</summary>
         public string Error { get; internal set; }
-        /// <summary>False while the menu's dependency disables the entry.</summary>
-        public bool IsEnabled { get; internal set; } = true;
         /// <summary>False for a parameter its dependency made not applicable (it is still listed).</summary>
         public bool IsApplicable { get; internal set; } = true;
         public bool IsVisible { get; internal set; } = true;
@@ -316,7 +309,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             : Kind == "Text" ? "Text: " + Text
             : Kind + " " + Name + (Label != Name ? " \"" + Label + "\"" : "")
               + (DataObject is EDDDataObject value && Kind == "Parameter" ? " = " + value.FormatValue() : "")
-              + (IsApplicable ? "" : " (not applicable)") + (IsEnabled ? "" : " (disabled)");
+              + (IsApplicable ? "" : " (not applicable)");
     }
 
     /// <summary>
@@ -334,63 +327,18 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EnumMenuMethodAccess Access { get; internal set; }
         public Type ProviderType { get; internal set; }
         public bool IsEntryRoot { get; internal set; }
-        /// <summary>
-        /// Per entry of the provider's list: enabled (null: all). A dependency sets them with
-        /// SetItemEnabled; entries it did not set are enabled.
-        /// </summary>
-        public bool[] ItemEnabled { get; private set; }
-        /// <summary>
-        /// Per entry of the provider's list: shown (null: all). A dependency sets them with
-        /// SetItemVisible; entries it did not set are shown.
-        /// </summary>
-        public bool[] ItemVisible { get; private set; }
-        /// <summary>The first states DynamicEDDMenuValueListAttribute declares (enabled values), or null.</summary>
-        public bool[] DeclaredEnabled { get; internal set; }
-        /// <summary>The first states DynamicEDDMenuValueListAttribute declares (visible values), or null.</summary>
-        public bool[] DeclaredVisible { get; internal set; }
-
-        /// <summary>A dependency enables entry i of the list.</summary>
-        public void SetItemEnabled(int index, bool enabled) => ItemEnabled = Set(ItemEnabled, index, enabled);
-        /// <summary>A dependency shows or hides entry i of the list.</summary>
-        public void SetItemVisible(int index, bool visible) => ItemVisible = Set(ItemVisible, index, visible);
-
-        static bool[] Set(bool[] flags, int index, bool value)
-        {
-            if (index < 0) throw new ArgumentOutOfRangeException(nameof(index));
-            if (flags == null || flags.Length <= index)
-            {
-                var grown = Enumerable.Repeat(true, index + 1).ToArray();
-                flags?.CopyTo(grown, 0);
-                flags = grown;
-            }
-            flags[index] = value;
-            return flags;
-        }
-
         public override object ValueObject { get => null; set { } }
         public override Type ValueType => typeof(void);
         public override string FormatValue() => "";
 
-        /// <summary>The sequence dependency of a wizard menu, or null.</summary>
         /// <summary>The dependency a SequenceDependencyAttribute started on this menu (a wizard), or null.</summary>
         public AttributeDependency Sequence => Dependencies.FirstOrDefault(d => d.Declaration is SequenceDependencyAttribute);
 
         /// <summary>
         /// The names of the wizard's pages in order, as its sequence dependency last calculated them
-        /// (ISequenceDependency, else its public string[] property Sequence); null when the menu
-        /// has no sequence dependency or it gives none.
+        /// (ISequenceDependency); null when the menu has no sequence dependency or it gives none.
         /// </summary>
-        public string[] SequencePages
-        {
-            get
-            {
-                var sequence = Sequence;
-                if (sequence == null) return null;
-                if (sequence is ISequenceDependency declared) return declared.Sequence;
-                var property = sequence.GetType().GetProperty("Sequence", BindingFlags.Public | BindingFlags.Instance);
-                return property != null && property.PropertyType == typeof(string[]) ? (string[])property.GetValue(sequence) : null;
-            }
-        }
+        public string[] SequencePages => (Sequence as ISequenceDependency)?.Sequence;
         public string SequenceContainerName => GetAttribute<SequenceDependencyAttribute>()?.ContainerName
             ?? GetAttribute<DynamicEDDMenuValueListAttribute>()?.ContainerName;
         public bool IsWizard => GetAttribute<SequenceDependencyAttribute>() != null;
@@ -442,7 +390,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 if (item.Error == null)
                 {
-                    if (ItemVisible != null && item.Index < ItemVisible.Length && !ItemVisible[item.Index]) continue;
                     if (!item.IsVisible) continue;
                     var o = item.DataObject;
                     if (o != null)
@@ -472,7 +419,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         MenuItem Resolve(MenuListItem entry, int index)
         {
             var item = new MenuItem { ListItem = entry, Index = index, Name = entry?.Reference };
-            if (ItemEnabled != null && index < ItemEnabled.Length) item.IsEnabled = ItemEnabled[index];
             var model = Root;
             switch (entry)
             {
