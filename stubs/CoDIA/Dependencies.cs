@@ -238,9 +238,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>Whether the tree is offline: offline-only dependencies run only then.</summary>
         public static bool IsOffline(DataObjectBase dataObject) => !(dataObject.Root is IOnlineModel);
 
-        /// <summary>Messages of dependencies that failed.</summary>
-        public static readonly List<string> Errors = new List<string>();
-
         public static void Start(DataObjectContainerBase root)
         {
             if (root.Parent != null) return;
@@ -279,9 +276,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
             catch (Exception e) when (!(e is OutOfMemoryException))
             {
-                var message = dependency.GetType().Name + " on " + dependency.DataObject?.Tag + ": " + e.Message;
-                Errors.Add(message);
-                Log.Error(dependency, message);
+                Log.Error(dependency, dependency.GetType().Name + " on " + dependency.DataObject?.Tag + ": " + e.Message);
             }
         }
     }

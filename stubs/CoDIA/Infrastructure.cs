@@ -38,11 +38,10 @@ namespace CoDIA.Infrastructure.Localization
 
 namespace CoDIA.Infrastructure.Logging
 {
-    /// <summary>Collects the messages that dependencies and rules write.</summary>
+    /// <summary>Writes the messages of dependencies and rules to the trace listeners.</summary>
     public static class Log
     {
-        public static readonly List<string> Messages = new List<string>();
-        public static void Debug(object sender, string message) => Messages.Add("DEBUG " + message);
-        public static void Error(object sender, string message) => Messages.Add("ERROR " + message);
+        public static void Debug(object sender, string message) => System.Diagnostics.Trace.WriteLine(message, "DEBUG");
+        public static void Error(object sender, string message) => System.Diagnostics.Trace.WriteLine(message, "ERROR");
     }
 }

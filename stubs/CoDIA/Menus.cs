@@ -500,8 +500,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>
     /// The walk through a wizard: the container that the wizard's SequenceDependencyAttribute
     /// names (a field of the model, made here when the model leaves it empty). Start gives the
-    /// first page; Next asks the wizard's sequence dependency for the page after the current one;
-    /// Back returns to the page before. A page name that does not resolve is a page with an error.
+    /// first page; Next asks the wizard's sequence dependency for the page after the current one.
+    /// A page name that does not resolve is a page with an error.
     /// </summary>
     public class WizardContainer : DataObjectContainerBase
     {
@@ -511,8 +511,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>The user level pages are checked against.</summary>
         public int UserLevel { get; set; } = int.MaxValue;
         public MenuItem Current => _visited.LastOrDefault();
-        /// <summary>The pages walked so far, the current one last.</summary>
-        public IReadOnlyList<MenuItem> Visited => _visited;
         public bool IsStarted { get; private set; }
         public bool IsFinished { get; private set; }
 
@@ -568,27 +566,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             if (!IsStarted) return Start();
             if (IsFinished) return null;
             return Advance(Current);
-        }
-
-        /// <summary>The page before the current one; null at the first.</summary>
-        public MenuItem Back()
-        {
-            if (_visited.Count > 0) _visited.RemoveAt(_visited.Count - 1);
-            IsFinished = false;
-            return Current;
-        }
-
-        /// <summary>
-        /// The pages of the sequence from the first to the last, as its dependency gives them now:
-        /// each resolved to its menu (or an error), those the user level or their own flags hide
-        /// left out.
-        /// </summary>
-        public IReadOnlyList<MenuItem> Pages()
-        {
-            var pages = new List<MenuItem>();
-            for (var page = NextPage(null); page != null; page = NextPage(page))
-                pages.Add(page);
-            return pages;
         }
 
         /// <summary>

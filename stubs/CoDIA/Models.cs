@@ -3,7 +3,7 @@
 // objects are its public fields; a derived class's field initializers run before these base
 // constructors, so the container adopts every field it declares. An online container has no
 // parameters of its own: it adopts the dataset's parameter container as its child "Parameters"
-// (Create<T>(parameters) or Attach(parameters)), and with them a device (Device.cs) holding their
+// (Create<T>(parameters)), and with them a device (Device.cs) holding their
 // values as they are then. It reads and writes each parameter at its CDI address on that device,
 // and uploads and downloads the parameters its upload and download menus name, as the behaviour
 // settings of the plug-in (Configuration_DeviceModel) say. DatasetAttribute is in Ports.cs.
@@ -36,7 +36,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
     /// An online menu container: the top of an online tree (IOnlineModel, so dependencies marked
     /// offline-only do not run in it). Its parameters are the dataset's parameter container, which
     /// it adopts as its child "Parameters": built with Create&lt;T&gt;(parameters) the container
-    /// adopts them with its own fields; Attach(parameters) adopts them into a container already built.
+    /// adopts them with its own fields.
     /// </summary>
     public abstract class CDIOnlineModelBase : DataObjectContainerBase, IOnlineModel
     {
@@ -65,28 +65,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
                 return model;
             }
             finally { _pending = null; }
-        }
-
-        /// <summary>
-        /// Adopts the parameters into this container (built without them) as its child
-        /// "Parameters" and starts the tree's dependencies again, now with them.
-        /// </summary>
-        public void Attach(DataObjectContainerBase parameters)
-        {
-            if (parameters == null) throw new ArgumentNullException(nameof(parameters));
-            if (ReferenceEquals(Parameters, parameters) && parameters.Parent == this) return;
-            // DataObjectContainerBase adopts its fields only when it is built: its table of
-            // children is found here by its type.
-            var table = typeof(DataObjectContainerBase).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                .FirstOrDefault(f => f.FieldType == typeof(Dictionary<string, DataObjectBase>))
-                ?? throw new InvalidOperationException("DataObjectContainerBase keeps no table of children");
-            var children = (Dictionary<string, DataObjectBase>)table.GetValue(this);
-            Parameters = parameters;
-            parameters.Tag = nameof(Parameters);
-            parameters.Parent = this;
-            children[nameof(Parameters)] = parameters;
-            DependencyEngine.Start(this);
-            Device = new CDIDevice(parameters);
         }
 
         /// <summary>The device this model talks to: made with the parameters' values when they are given.</summary>

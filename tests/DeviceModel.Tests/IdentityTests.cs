@@ -1,3 +1,5 @@
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 using Xunit;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
