@@ -1,7 +1,7 @@
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 using Xunit;
 using ZenbeFen.Components.CoDIA.DeviceModel;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DeviceModel.Tests
 {
