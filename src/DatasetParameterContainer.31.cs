@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DeviceReadableWritableAttribute(true, false, false ),
-				new CommunicationConfigCDIReadWriteAttribute(true, 0x0023, 0x0011,0 ),
+				new CommunicationConfigCDIReadWriteAttribute(true, 0x0023, 0x0001,0 ),
 				new ConstantHelpLinkAttribute(@"SPV_OperationHoursSinceReset_1_1.html"),
 				new ConstantStringDefaultAttribute(@"              "),
 				new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$"),
