@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 
         /// <summary>
-        /// Frequency icon for output 1. It is shown only while PFS_OperatingMode_1 is set to the
+        /// Frequency icon for output 2. It is shown only while PFS_OperatingMode_2 is set to the
         /// selection given after the colon in the path.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PFSOutput20_1601577945_2127014043_2_OperatingMode_Instance_1_Frequency_Image_Attrs()
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] { 
                 new NoConstraintsAttribute(),
                 new ConstantEDDImagePathAttribute("ImageResources","A0026886.svg"),
-				new ParameterSelectedForVisibilityAttribute("Parameters.PFS_OperatingMode_1:33307")
+				new ParameterSelectedForVisibilityAttribute("Parameters.PFS_OperatingMode_2:33307")
             };
         }
         /// <summary>
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] { 
                 new NoConstraintsAttribute(),
                 new ConstantEDDImagePathAttribute("ImageResources","A0026883.svg"),
-				new ParameterSelectedForVisibilityAttribute("Parameters.PFS_OperatingMode_1:32935")
+				new ParameterSelectedForVisibilityAttribute("Parameters.PFS_OperatingMode_2:32935")
             };
         }
         /// <summary>

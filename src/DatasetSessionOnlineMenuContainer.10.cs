@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
      CDIOnlineSessionBase
     {
         /// <summary>
-        /// Image for the frequency operating mode of the first pulse/frequency/switch output. It is
+        /// Image for the frequency operating mode of the second pulse/frequency/switch output. It is
         /// shown only while the referenced parameter selection applies.
         /// </summary>
         private static
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0026886.svg"),
                             (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
-                                        "Parameters.PFS_OperatingMode_1:33307"
+                                        "Parameters.PFS_OperatingMode_2:33307"
                             })
                         };
                     }
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0026883.svg"),
                             (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
-                                        "Parameters.PFS_OperatingMode_1:32935"
+                                        "Parameters.PFS_OperatingMode_2:32935"
                             })
                         };
                     }
