@@ -69,6 +69,17 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
+        public void OutputHelpImagesFollowTheirOwnOutputsOperatingMode()
+        {
+            var dataset = new Dataset();
+            Assert.Null(((EDDDataObject)dataset.Resolve("Parameters.PFS_OperatingMode_2")).SetValue("33307"));
+            var images = EDDMenuDataObject.Named(dataset.Model, "Offline_PFSOutput20_HelpArea_1601577945_2127014043_2").GetItems(2)
+                .Where(i => i.Kind == "Image").Select(i => i.Name).ToList();
+            Assert.Contains("PFSOutput20_1601577945_2127014043_2_OperatingMode_Instance_1_Frequency_Image", images);
+            Assert.DoesNotContain("PFSOutput20_1601577945_2127014043_2_OperatingMode_Instance_1_Pulse_Image", images);
+        }
+
+        [Fact]
         public void WizardFollowsItsSequenceOfflineAndOnline()
         {
             var dataset = new Dataset();
