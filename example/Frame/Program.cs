@@ -77,7 +77,7 @@ namespace Frame
 
         static int UserLevel() => level ?? Convert.ToInt32((Model().Resolve("Parameters.LocalUserLevel") as EDDDataObject)?.ValueObject ?? int.MaxValue);
 
-        /// <summary>J1: what the host reads from the identity classes.</summary>
+        /// <summary>What the host reads from the identity classes.</summary>
         static void Identify()
         {
             Console.WriteLine("ScanningInfo: " + new ScanningInfo());
@@ -97,7 +97,7 @@ namespace Frame
             return found;
         }
 
-        /// <summary>J2, J5: value, label, unit, range, help and flags of a parameter.</summary>
+        /// <summary>Value, label, unit, range, help and flags of a parameter.</summary>
         static int Get(string name)
         {
             var o = Find(name);
@@ -113,7 +113,7 @@ namespace Frame
             return 0;
         }
 
-        /// <summary>J3, J6: an edit, taken or refused with the reason.</summary>
+        /// <summary>An edit, taken or refused with the reason.</summary>
         static int Set(string assignment)
         {
             int at = assignment.IndexOf('=');
@@ -124,7 +124,7 @@ namespace Frame
             return reason == null ? 0 : 1;
         }
 
-        /// <summary>J4: the items of a parameter's list and the current one.</summary>
+        /// <summary>The items of a parameter's list and the current one.</summary>
         static int Enum(string name)
         {
             var o = Find(name);
@@ -140,7 +140,7 @@ namespace Frame
             return 0;
         }
 
-        /// <summary>J7, J8, J11: a menu's entries, resolved; the root when no name is given.</summary>
+        /// <summary>A menu's entries, resolved; the root when no name is given.</summary>
         static int Menu(string name)
         {
             var menu = name == null ? EDDMenuDataObject.EntryRoot(Model()) : EDDMenuDataObject.Named(Model(), name);
@@ -151,7 +151,7 @@ namespace Frame
             return items.Any(i => i.Error != null) ? 1 : 0;
         }
 
-        /// <summary>J12: the commissioning wizard's pages, in the order its sequence gives.</summary>
+        /// <summary>The commissioning wizard's pages, in the order its sequence gives.</summary>
         static int Wizard()
         {
             var menu = EDDMenuDataObject.Wizards(Model()).FirstOrDefault(m => m.Tag.Contains("Commissioning20"));
@@ -164,7 +164,7 @@ namespace Frame
             return 0;
         }
 
-        /// <summary>J13: a method button: a jump to a menu opens it; a module is reported by name.</summary>
+        /// <summary>A method button: a jump to a menu opens it; a module is reported by name.</summary>
         static int Run(string name)
         {
             var method = Model().Resolve(name.Contains(".") ? name : "Parameters." + name) as EDDMethodDataObject;
@@ -179,7 +179,7 @@ namespace Frame
             ?? CDIOnlineModelBase.Create<DatasetMasterOnlineMenuContainer>(dataset.Parameters);
 
         /// <summary>
-        /// J9, J10: reads and writes on the device stand-in, upload and download; `device` sets
+        /// Reads and writes on the device stand-in, upload and download; `device` sets
         /// values on the device itself (a device that differs from the defaults). FDAPort is active
         /// meanwhile, as when the host goes online.
         /// </summary>
@@ -235,7 +235,7 @@ namespace Frame
             return result.Error == null ? 0 : 1;
         }
 
-        /// <summary>J14: the ports the host registers, and FDAPort activated for an online session.</summary>
+        /// <summary>The ports the host registers, and FDAPort activated for an online session.</summary>
         static void Ports()
         {
             foreach (var type in new[] { typeof(FDAPort), typeof(PreventShutdownPort) })

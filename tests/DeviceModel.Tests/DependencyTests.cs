@@ -3,7 +3,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>J5, J6: dependencies recalculated when an argument changes; offline unit changes.</summary>
+    /// <summary>Dependencies recalculated when an argument changes; offline unit changes.</summary>
     public class DependencyTests
     {
         static DatasetParameterContainer Open() => (DatasetParameterContainer)new Dataset().Parameters;

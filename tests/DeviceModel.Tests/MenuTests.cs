@@ -8,7 +8,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>J7, J8, J11 to J13: menus offline and online, diagnostics, the wizard, method buttons.</summary>
+    /// <summary>Menus offline and online, diagnostics, the wizard, method buttons.</summary>
     public class MenuTests
     {
         /// <summary>Every menu reachable from the root, and the entries that did not resolve.</summary>

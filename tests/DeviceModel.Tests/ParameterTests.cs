@@ -3,7 +3,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>J2 to J4: the offline dataset as the host opens it, edited and listed.</summary>
+    /// <summary>The offline dataset as the host opens it, edited and listed.</summary>
     public class ParameterTests
     {
         static DatasetParameterContainer Open() => (DatasetParameterContainer)new Dataset().Parameters;

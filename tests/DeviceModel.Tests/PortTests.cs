@@ -5,7 +5,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>J14: the ports the host registers from their attributes.</summary>
+    /// <summary>The ports the host registers from their attributes.</summary>
     public class PortTests
     {
         [Fact]
