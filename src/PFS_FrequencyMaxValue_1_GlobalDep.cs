@@ -25,30 +25,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // wrongly typed object fails at the first property write.
             EDDFloatDataObject targetDataObject = this.DataObject as EDDFloatDataObject;
 
-            EDDU32DataObject CustomPFSFrequencyFromExecutionEngineToDevice_1 = _arguments[0] as EDDU32DataObject;
-            EDDEnumerated16DataObject PFS_OptionalPrimaryValueInformationMAU_1 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDEnumerated8DataObject PFS_OptionalSecondaryValueInformationMAU_1 = _arguments[2] as EDDEnumerated8DataObject;
-            EDDEnumerated16DataObject PVAValueUnit = _arguments[3] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SensorUnitFlowFrequency = _arguments[4] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SensorUnitFlowVolume = _arguments[5] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject SubModel_SpecialFunctions_WriteProtection = _arguments[6] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject SensorUnitPressure = _arguments[7] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SensorUnitTemperature = _arguments[8] as EDDEnumerated16DataObject;
+            EDDU32DataObject PulseFrequencyState_ActInstance = _arguments[0] as EDDU32DataObject;
+            EDDEnumerated16DataObject SU_Density_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated8DataObject STD_FieldbusType_1 = _arguments[2] as EDDEnumerated8DataObject;
+            EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_MassFlow_1 = _arguments[4] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[5] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[6] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_Temperature_1 = _arguments[7] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_VolumeFlow_1 = _arguments[8] as EDDEnumerated16DataObject;
 
-            calcInfo.CheckArgument(CustomPFSFrequencyFromExecutionEngineToDevice_1);
+            calcInfo.CheckArgument(PulseFrequencyState_ActInstance);
             // Any nonzero value counts as enabled; at zero only IsNotApplicable is set and all
             // other attributes keep whatever an earlier pass left.
-            if (CustomPFSFrequencyFromExecutionEngineToDevice_1.Value >= 1)
+            if (PulseFrequencyState_ActInstance.Value >= 1)
             {
                 #region IsNotApplicable Dependency: IsPFSFrequency
                 targetDataObject.IsNotApplicable = false;
                 #endregion
 
                 #region Unit Dependency
-                calcInfo.CheckArgument(PVAValueUnit);
+                calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
                 // Each case below sets Unit, Min and Max together; an unlisted unit value leaves
                 // all three unchanged from the previous calculation.
-                ushort unitValuePrimary = PVAValueUnit.Value;
+                ushort unitValuePrimary = PFS_FrequencyInputSelector_1.Value;
                 switch (unitValuePrimary) {
                     case 1125:
                         targetDataObject.Unit = new LocalizedString("DeviceModelResources", "Percent_%", "616c9d75-9698-796b-8077-416d2c755f25", "%", "UNIT");
@@ -62,39 +62,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         break;
                     // Unlike the fixed-unit cases, the unit text here follows the current item of
                     // another enumeration, so it changes when that item changes.
-                    case 32850: // Flow
-                                // recheck the related Unit and set it for flow PVAUnit = 32850
-                        calcInfo.CheckArgument(PFS_OptionalPrimaryValueInformationMAU_1);
-                        EnumListItem currentSensorUnitFlowFrequencyItem = PFS_OptionalPrimaryValueInformationMAU_1.GetCurrentItem();
+                    case 32850: // Density
+                                // recheck the related Unit and set it for density PFS_FrequencyInputSelector_1 = 32850
+                        calcInfo.CheckArgument(SU_Density_1);
+                        EnumListItem currentDensityItem = SU_Density_1.GetCurrentItem();
                         // With no current item the unit is left as it was and only an error is
                         // logged, while Min and Max are still set.
-                        if (currentSensorUnitFlowFrequencyItem != null)
+                        if (currentDensityItem != null)
                         {
-                            targetDataObject.Unit = currentSensorUnitFlowFrequencyItem.Description;
+                            targetDataObject.Unit = currentDensityItem.Description;
                         }
                         else
                         {
-                            Log.Error(this, "Current item is null! DataObject: " + PFS_OptionalPrimaryValueInformationMAU_1.Tag);
+                            Log.Error(this, "Current item is null! DataObject: " + SU_Density_1.Tag);
                         }
                         targetDataObject.Min = (float)0;
                         targetDataObject.Max = (float)1.4e+021;
                         break;
-                    case 32961: // Volume-Flow
-                                // recheck the related Unit and set it for volume-flow PVAUnit = 32961             
-                        calcInfo.CheckArgument(SensorUnitFlowFrequency);
-                        // The unit comes from the flow-frequency enumeration here, not from the
-                        // flow-volume argument that the visibility rule reads.
-                        EnumListItem currentSensorUnitFlowVolumeItem = SensorUnitFlowFrequency.GetCurrentItem();
-                        if (currentSensorUnitFlowVolumeItem != null)
+                    case 32961: // Mass flow
+                                // recheck the related Unit and set it for mass flow PFS_FrequencyInputSelector_1 = 32961             
+                        calcInfo.CheckArgument(SU_MassFlow_1);
+                        // The unit comes from the mass flow unit here, not from the operating mode
+                        // that the visibility rule reads.
+                        EnumListItem currentMassFlowItem = SU_MassFlow_1.GetCurrentItem();
+                        if (currentMassFlowItem != null)
                         {
-                            targetDataObject.Unit = currentSensorUnitFlowVolumeItem.Description;
+                            targetDataObject.Unit = currentMassFlowItem.Description;
                         }
                         else
                         {
-                            Log.Error(this, "Current item is null! DataObject: " + SensorUnitFlowFrequency.Tag);
+                            Log.Error(this, "Current item is null! DataObject: " + SU_MassFlow_1.Tag);
                         }
                         // This range is symmetric, so negative values are accepted here, whereas
-                        // the flow case above starts at 0.
+                        // the density case above starts at 0.
                         targetDataObject.Min = (float)-1.4e+021;
                         targetDataObject.Max = (float)1.4e+021;
                         break;
@@ -128,21 +128,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         targetDataObject.Min = (float)0;
                         targetDataObject.Max = (float)1.4e+021;
                         break;
-                    case 33101: // Pressure
-                                // recheck the related Unit and set it for pressure PVAUnit = 33101 
-                        calcInfo.CheckArgument(SensorUnitPressure);
-                        EnumListItem currentSensorUnitPressureItem = SensorUnitPressure.GetCurrentItem();
-                        if (currentSensorUnitPressureItem != null)
+                    case 33101: // Temperature
+                                // recheck the related Unit and set it for temperature PFS_FrequencyInputSelector_1 = 33101 
+                        calcInfo.CheckArgument(SU_Temperature_1);
+                        EnumListItem currentTemperatureItem = SU_Temperature_1.GetCurrentItem();
+                        if (currentTemperatureItem != null)
                         {
-                            targetDataObject.Unit = currentSensorUnitPressureItem.Description;
+                            targetDataObject.Unit = currentTemperatureItem.Description;
                         }
                         else
                         {
-                            Log.Error(this, "Current item is null! DataObject: " + SensorUnitPressure.Tag);
+                            Log.Error(this, "Current item is null! DataObject: " + SU_Temperature_1.Tag);
                         }
-                        // The range depends on the pressure unit's own code; any code other than
+                        // The range depends on the temperature unit's own code; any code other than
                         // the four listed keeps the previous Min and Max.
-                        switch (SensorUnitPressure.Value)
+                        switch (SU_Temperature_1.Value)
                         {
                             case (ushort)1001:
                                 // Each pair spans the same interval in a different scale, e.g.
@@ -167,17 +167,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                                 break;
                         }
                         break;
-                    case 33122: // Temperature
-                                // recheck the related Unit and set it for temperature PVAUnit = 33122 
-                        calcInfo.CheckArgument(SensorUnitTemperature);
-                        EnumListItem currentSensorUnitTemperatureItem = SensorUnitTemperature.GetCurrentItem();
-                        if (currentSensorUnitTemperatureItem != null)
+                    case 33122: // Volume flow
+                                // recheck the related Unit and set it for volume flow PFS_FrequencyInputSelector_1 = 33122 
+                        calcInfo.CheckArgument(SU_VolumeFlow_1);
+                        EnumListItem currentVolumeFlowItem = SU_VolumeFlow_1.GetCurrentItem();
+                        if (currentVolumeFlowItem != null)
                         {
-                            targetDataObject.Unit = currentSensorUnitTemperatureItem.Description;
+                            targetDataObject.Unit = currentVolumeFlowItem.Description;
                         }
                         else
                         {
-                            Log.Error(this, "Current item is null! DataObject: " + SensorUnitTemperature.Tag);
+                            Log.Error(this, "Current item is null! DataObject: " + SU_VolumeFlow_1.Tag);
                         }
                         targetDataObject.Min = (float)-1.4e+021;
                         targetDataObject.Max = (float)1.4e+021;
@@ -190,24 +190,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 calcInfo.CheckAttribute(targetDataObject, "Unit");
                 #endregion
 
-                #region Range Dependency NoRange: PFS_FrequencyMaxValue_1 | CustomPFSFrequencyFromExecutionEngineToDevice_1 : 3 | PVAValueUnit : 32850, 32961, 33004
+                #region Range Dependency NoRange: PFS_FrequencyMaxValue_1 | PulseFrequencyState_ActInstance : 3 | PFS_FrequencyInputSelector_1 : 32850, 32961, 33004
                 // Range and Default are only signalled, not recalculated here; Min and Max were
                 // already set in the unit switch.
                 calcInfo.CheckAttribute(targetDataObject, "Range");
                 #endregion
 
-                #region Default Dependency NoDefault: PFS_FrequencyMaxValue_1 | CustomPFSFrequencyFromExecutionEngineToDevice_1 : 3 | PVAValueUnit : 32850, 32961, 33004
+                #region Default Dependency NoDefault: PFS_FrequencyMaxValue_1 | PulseFrequencyState_ActInstance : 3 | PFS_FrequencyInputSelector_1 : 32850, 32961, 33004
                 calcInfo.CheckAttribute(targetDataObject, "Default");
                 #endregion
 
                 #region IsVisible Dependency: IsPFSFrequencyAndNotOff
                 Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
-                calcInfo.CheckArgument(PVAValueUnit);
-                calcInfo.CheckArgument(SensorUnitFlowVolume);
-                calcInfo.CheckArgument(PFS_OptionalSecondaryValueInformationMAU_1);
+                calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
+                calcInfo.CheckArgument(PFS_OperatingMode_1);
+                calcInfo.CheckArgument(STD_FieldbusType_1);
                 // Visible and printable only when all three conditions hold; failing any one hides
                 // the value from both screen and printout.
-                if ((PVAValueUnit.Value != (ushort)33004) && (SensorUnitFlowVolume.Value == (ushort)33307) && (PFS_OptionalSecondaryValueInformationMAU_1.Value != (byte)4))
+                if ((PFS_FrequencyInputSelector_1.Value != (ushort)33004) && (PFS_OperatingMode_1.Value == (ushort)33307) && (STD_FieldbusType_1.Value != (byte)4))
                 {
                     targetDataObject.IsVisible = true;
                     targetDataObject.IsPrintable = true;
@@ -224,10 +224,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 #region WriteProtection Dependency
                 Log.Debug(this, "Parameter: PFS_FrequencyMaxValue_1 start WriteProtection Dependency");
 
-                calcInfo.CheckArgument(SubModel_SpecialFunctions_WriteProtection);
+                calcInfo.CheckArgument(STD_LockingState_1);
                 // Bit 512 of the write-protection bit set blocks writing to the device; the other
                 // bits have no effect here.
-                if ((SubModel_SpecialFunctions_WriteProtection.Value & 512) != 512)
+                if ((STD_LockingState_1.Value & 512) != 512)
                 {
                     targetDataObject.IsDeviceWritable = true;
                 }

@@ -19,16 +19,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
 		{
             EDDEnumerated16DataObject targetDataObject = this.DataObject as EDDEnumerated16DataObject;
-            EDDU32DataObject CustomPFSFrequencyFromExecutionEngineToDevice_1 = _arguments[0] as EDDU32DataObject;
-            EDDEnumerated8DataObject PFS_OptionalSecondaryValueInformationMAU_1 = _arguments[1] as EDDEnumerated8DataObject;
-            EDDEnumerated16DataObject PVAValueUnit = _arguments[2] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SensorUnitFlowFrequency = _arguments[3] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject SubModel_SpecialFunctions_WriteProtection = _arguments[4] as EDDBitEnumerated16DataObject;
+            EDDU32DataObject PulseFrequencyState_ActInstance = _arguments[0] as EDDU32DataObject;
+            EDDEnumerated8DataObject STD_FieldbusType_1 = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[4] as EDDBitEnumerated16DataObject;
 
-            calcInfo.CheckArgument(CustomPFSFrequencyFromExecutionEngineToDevice_1);
+            calcInfo.CheckArgument(PulseFrequencyState_ActInstance);
             // At zero only IsNotApplicable is set; visibility and write protection keep their
             // previous state.
-            if (CustomPFSFrequencyFromExecutionEngineToDevice_1.Value >= 1)
+            if (PulseFrequencyState_ActInstance.Value >= 1)
             {
                 #region IsNotApplicable Dependency: IsPFSFrequency
                 targetDataObject.IsNotApplicable = false;
@@ -36,12 +36,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                 #region IsVisible Dependency: IsPFSFrequencyAndNotOff
                 Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
-                calcInfo.CheckArgument(PVAValueUnit);
-                calcInfo.CheckArgument(SensorUnitFlowFrequency);
-                calcInfo.CheckArgument(PFS_OptionalSecondaryValueInformationMAU_1);
-                // This checks the flow-frequency unit for code 33307, where the maximum-value rule
-                // checks the flow-volume unit for the same code.
-                if ((PVAValueUnit.Value != (ushort)33004) && (SensorUnitFlowFrequency.Value == (ushort)33307) && (PFS_OptionalSecondaryValueInformationMAU_1.Value != (byte)4))
+                calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
+                calcInfo.CheckArgument(PFS_OperatingMode_1);
+                calcInfo.CheckArgument(STD_FieldbusType_1);
+                // This checks the operating mode for code 33307, as the maximum-value rule does.
+                if ((PFS_FrequencyInputSelector_1.Value != (ushort)33004) && (PFS_OperatingMode_1.Value == (ushort)33307) && (STD_FieldbusType_1.Value != (byte)4))
                 {
                     targetDataObject.IsVisible = true;
                     targetDataObject.IsPrintable = true;
@@ -59,11 +58,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 #region WriteProtection Dependency
                 Log.Debug(this, "Parameter: PFS_FrequencyMeasuringMode_1 start WriteProtection Dependency");
 
-                calcInfo.CheckArgument(SubModel_SpecialFunctions_WriteProtection);
+                calcInfo.CheckArgument(STD_LockingState_1);
 
                 // Only bit 512 of the write-protection bit set decides writability; other bits are
                 // ignored.
-                if ((SubModel_SpecialFunctions_WriteProtection.Value & 512) != 512)
+                if ((STD_LockingState_1.Value & 512) != 512)
                 {
                     targetDataObject.IsDeviceWritable = true;
                 }

@@ -14,22 +14,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
         /// <summary>
         /// Same rule set as the measuring mode: applicability from the frequency setting,
-        /// visibility from three units, writability from one write-protection bit, with arguments
+        /// visibility from three settings, writability from one write-protection bit, with arguments
         /// taken by fixed index.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
 		{
             EDDFloatDataObject targetDataObject = this.DataObject as EDDFloatDataObject;
-            EDDU32DataObject CustomPFSFrequencyFromExecutionEngineToDevice_1 = _arguments[0] as EDDU32DataObject;
-            EDDEnumerated8DataObject PFS_OptionalSecondaryValueInformationMAU_1 = _arguments[1] as EDDEnumerated8DataObject;
-            EDDEnumerated16DataObject PVAValueUnit = _arguments[2] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SensorUnitFlowFrequency = _arguments[3] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject SubModel_SpecialFunctions_WriteProtection = _arguments[4] as EDDBitEnumerated16DataObject;
+            EDDU32DataObject PulseFrequencyState_ActInstance = _arguments[0] as EDDU32DataObject;
+            EDDEnumerated8DataObject STD_FieldbusType_1 = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject PFS_OperatingMode_1 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[4] as EDDBitEnumerated16DataObject;
 
-            calcInfo.CheckArgument(CustomPFSFrequencyFromExecutionEngineToDevice_1);
+            calcInfo.CheckArgument(PulseFrequencyState_ActInstance);
             // A value of zero disables the parameter; any value from 1 upward enables it and runs
             // the checks below.
-            if (CustomPFSFrequencyFromExecutionEngineToDevice_1.Value >= 1)
+            if (PulseFrequencyState_ActInstance.Value >= 1)
             {
                 #region IsNotApplicable Dependency: IsPFSFrequency
                 targetDataObject.IsNotApplicable = false;
@@ -37,12 +37,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                 #region IsVisible Dependency: IsPFSFrequencyAndNotOff
                 Log.Debug(this, "IsVisible Dependency: IsPFSFrequencyAndNotOff");
-                calcInfo.CheckArgument(PVAValueUnit);
-                calcInfo.CheckArgument(SensorUnitFlowFrequency);
-                calcInfo.CheckArgument(PFS_OptionalSecondaryValueInformationMAU_1);
-                // All three must hold for the value to be shown and printed; e.g. a primary unit
+                calcInfo.CheckArgument(PFS_FrequencyInputSelector_1);
+                calcInfo.CheckArgument(PFS_OperatingMode_1);
+                calcInfo.CheckArgument(STD_FieldbusType_1);
+                // All three must hold for the value to be shown and printed; e.g. an input selector
                 // of 33004 hides it whatever the others are.
-                if ((PVAValueUnit.Value != (ushort)33004) && (SensorUnitFlowFrequency.Value == (ushort)33307) && (PFS_OptionalSecondaryValueInformationMAU_1.Value != (byte)4))
+                if ((PFS_FrequencyInputSelector_1.Value != (ushort)33004) && (PFS_OperatingMode_1.Value == (ushort)33307) && (STD_FieldbusType_1.Value != (byte)4))
                 {
                     targetDataObject.IsVisible = true;
                     targetDataObject.IsPrintable = true;
@@ -60,10 +60,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 #region WriteProtection Dependency
                 Log.Debug(this, "Parameter: PFS_FrequencyMinFrequency_1 start WriteProtection Dependency");
 
-                calcInfo.CheckArgument(SubModel_SpecialFunctions_WriteProtection);
+                calcInfo.CheckArgument(STD_LockingState_1);
 
                 // Writable unless bit 512 is set; a bit set of 0 leaves it writable.
-                if ((SubModel_SpecialFunctions_WriteProtection.Value & 512) != 512)
+                if ((STD_LockingState_1.Value & 512) != 512)
                 {
                     targetDataObject.IsDeviceWritable = true;
                 }
