@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false,false),
                 new CommunicationConfigCDIReadWriteAttribute(30, 21, (byte)2),
-                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)@""),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
                 new ConstantU16DefaultAttribute((ushort)33310),
                 new ConstantEDDEnumeratedListAttribute(totalizercontrolmode_enum16_list),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),

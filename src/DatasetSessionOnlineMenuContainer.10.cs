@@ -26,9 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0026886.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0026886.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.PFS_OperatingMode_2:33307"
                             })
@@ -44,9 +44,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0026883.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0026883.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.PFS_OperatingMode_2:32935"
                             })
@@ -63,8 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
                         };
                     }
         /// <summary>
@@ -79,9 +79,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.BATCHP_StartStage2_1"
                             })
@@ -97,9 +97,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.BATCHP_StartStage2_2"
                             })
@@ -114,9 +114,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.BATCHP_StartStage2_3"
                             })
@@ -131,9 +131,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.BATCHP_StartStage2_4"
                             })
@@ -148,9 +148,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.BATCHP_StartStage2_5"
                             })
@@ -166,9 +166,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
-                            (DataObjectDecoratorAttributeBase)new ParameterSelectedForVisibilityAttribute(new string[1]
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "A0027120.svg"),
+                            new ParameterSelectedForVisibilityAttribute(new string[1]
                             {
                                         "Parameters.BATCHP_StartStage2_6"
                             })
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3Small.png")
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3Small.png")
                         };
                     }
         /// <summary>
@@ -198,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
                         };
                     }
         /// <summary>
@@ -212,8 +212,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
                         };
                     }
         /// <summary>
@@ -226,8 +226,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                         {
-                            (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                            (DataObjectDecoratorAttributeBase)new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
+                            new NoConstraintsAttribute(),
+                            new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6Small.png")
                         };
                     }
         /// <summary>
@@ -240,12 +240,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new DynamicEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList), new bool[]{true,true,true,true,true,true,true,true,true,false,true,false,false,false,false,false,false,true,true,true,true,false,false,false,false,true,false,false,true,false,true,true,true
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new DynamicEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList), new bool[]{true,true,true,true,true,true,true,true,true,false,true,false,false,false,false,false,false,true,true,true,true,false,false,false,false,true,false,false,true,false,true,true,true
                               }),
-                              (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(Upload_Root_MenuItemsList_GlobalDep), new string[]{
+                              new DependencyAttribute(typeof(Upload_Root_MenuItemsList_GlobalDep), new string[]{
                                     "Parameters.StateInput_ActInstance",
                                     "Parameters.BatchProfile_ActInstance",
                                     "Parameters.SwitchOutput_ActInstance",
@@ -266,10 +266,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Supervision_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(Supervision_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -282,10 +282,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(StateInput_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(StateInput_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -297,10 +297,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(CFM4Wire_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(CFM4Wire_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -314,10 +314,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -329,10 +329,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_2_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_2_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -344,10 +344,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_3_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_3_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -359,10 +359,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_4_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_4_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -374,10 +374,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_5_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_5_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -389,10 +389,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_6_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(BatchProfile_Menu_Instance_6_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -404,10 +404,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Flow_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(Flow_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -419,10 +419,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(SystemUnit_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(SystemUnit_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -434,10 +434,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(ModuleInfo_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(ModuleInfo_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -449,10 +449,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(ModuleInfo_Menu_Instance_2_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(ModuleInfo_Menu_Instance_2_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -465,10 +465,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(SwitchOutput_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(SwitchOutput_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -480,10 +480,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(SwitchOutput_Menu_Instance_2_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(SwitchOutput_Menu_Instance_2_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -496,10 +496,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -512,10 +512,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_2_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_2_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -527,10 +527,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Device_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(Device_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -543,10 +543,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Batch_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(Batch_Menu_Instance_1_MenuItemsList))
                            };
                     }
         /// <summary>
@@ -559,10 +559,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     {
                         return new DataObjectDecoratorAttributeBase[]
                            {
-                              (DataObjectDecoratorAttributeBase)new NoConstraintsAttribute(),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
-                              (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(UniversalInputOutput_Menu_Instance_1_MenuItemsList))
+                              new NoConstraintsAttribute(),
+                              new ConstantEDDMenuStyleAttribute(EnumMenuStyle.edmsMenu),
+                              new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.edmaGet),
+                              new ConstantEDDMenuValueListAttribute(typeof(UniversalInputOutput_Menu_Instance_1_MenuItemsList))
                            };
                     }
     }
