@@ -8,7 +8,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    // Attribute lists of the parameters declared in DatasetParameterContainer.37.cs that no other
+    // Attribute lists of the parameters declared in DatasetParameterContainer.DataObjectFields.cs that no other
     // part gave a list. Each carries only what src/ shows: label and help from the menus' help
     // areas, the container's matching enumeration list with its validation rule, and the type's
     // constraint rule as the sibling lists of the same family have it. No X_GlobalDep class exists
