@@ -1,4 +1,0 @@
-
-namespace ZenbeFen.Components.CoDIA.DeviceModel
-{
-}
