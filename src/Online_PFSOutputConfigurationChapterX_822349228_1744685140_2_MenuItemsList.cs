@@ -7,7 +7,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Switch-output page for channel 2. Every parameter here and the help-area sub-page carry the
 	/// same "_2" suffix, so a page for another channel must swap the suffix on all entries, not
 	/// just some. The parameters are grouped by operating mode: the frequency settings first, then
-	/// pulse, then state/switch. Each group ends with its own failsafe entry.
+	/// pulse, then state/switch. The frequency and state groups end with their failsafe entries; the
+	/// pulse failsafe is set on the output's own page, as for channel 1 and offline.
 	/// </summary>
 	class Online_PFSOutputConfigurationChapterX_822349228_1744685140_2_MenuItemsList : IEDDMenuItemsListProvider // Interface implementation
 	{

@@ -36,6 +36,7 @@ namespace DeviceModel.Tests
             Assert.Equal("kg/h", p.SU_MassFlow_1.GetCurrentItem().Description.ToString());
             Assert.Null(p.SU_MassFlow_1.SetValue("1322"));
             Assert.Equal("kg/s", p.SU_MassFlow_1.GetCurrentItem().Description.ToString());
+            Assert.Equal(1, p.SPV_SimulateDiagCode_1.Items.Find(13959168).Index);
         }
 
         [Theory]
